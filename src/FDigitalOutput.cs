@@ -4,17 +4,6 @@ namespace ZalroLix.DevicePlugIn
   using System.Drawing.Drawing2D;
   using System.Windows.Forms;
 
-  using Echelon;
-  using Echelon.Fx20;
-  using Echelon.Fx20.ImportableStandardTypes;
-  using Echelon.Fx20.ImportableStandardTypes.Config3096;
-  using Echelon.Fx20.TurnaroundPointTypes;
-  using Echelon.Fx20.TurnaroundPointTypes.Const;
-  using Echelon.Fx20.TurnaroundPointTypes.Event;
-  using Echelon.Fx20.TurnaroundPointTypes.Const.Simple;
-  using Echelon.Fx20.TurnaroundPointTypes.Event.Simple;
-  using Echelon.Fx20.ImportableStandardTypes.TimerTrans;
-  using Echelon.Fx20.ImportableStandardTypes.Switch;
 
   public partial class FDigitalOutput : FTemplate		
 	{

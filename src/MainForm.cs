@@ -53,6 +53,7 @@ namespace ZalroLix.DevicePlugIn
         {
             m_StandAlone = true;
             InitClass(caption);
+            CreateHandle();
             LoadPlugin(lca_object, lca_system);
         }
 

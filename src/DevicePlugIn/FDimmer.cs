@@ -3,10 +3,6 @@ using System.Drawing;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Echelon;
-using Echelon.LNS.Plugin.Extensions;
-using Echelon.LNS.Plugin.Extensions.ManagementData;
-using Echelon.LNS.Plugin.DataUI;
  
 namespace ZalroLix.DevicePlugIn
 {

@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 using Echelon.LNS.Interop;
-using Echelon.LNS.Plugin.Framework;
 
 #endregion
 

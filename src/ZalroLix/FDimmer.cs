@@ -1,9 +1,6 @@
 using System;
 using Echelon.LNS.Interop;
 using System.ComponentModel;
-using Echelon.LNS.Plugin.Framework;
-using Echelon.LNS.Plugin.Framework.PropertyEditorSupport;
-using Echelon.LNS.Plugin.Framework.UserInterface;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.Diagnostics;

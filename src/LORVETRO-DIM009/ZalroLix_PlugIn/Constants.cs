@@ -1,5 +1,4 @@
 using System . IO;
-using Echelon.LNS.Plugin.Framework;
 using System . Collections;
 using System . ComponentModel;
 using System . Data;

@@ -1,6 +1,5 @@
 using System;
 using System . IO;
-using Echelon.LNS.Plugin.Framework;
 using System . Collections;
 using System . ComponentModel;
 using System . Data;

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Echelon.Lonworks.Lonmaker;
-using Echelon.Lonworks;
-using Echelon.Lonmaker;
 using Echelon.LNS.Interop;
 using Echelon.LNS.Plugin;
 

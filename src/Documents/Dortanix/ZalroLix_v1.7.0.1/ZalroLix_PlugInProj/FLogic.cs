@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Echelon.LNS.Interop;
-using Echelon.LNS.Plugin.Framework;
 
 namespace ZalroLix.DevicePlugIn
 {
