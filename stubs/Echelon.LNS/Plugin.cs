@@ -5,6 +5,7 @@
 // HKEY_LOCAL_MACHINE\Software\Classes\<ProgId> (values Assembly and Class) for the host to load it.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -81,6 +82,16 @@ namespace Echelon.LNS.Plugin
     public class PluginFormBase : Form
     {
         public PluginObjectBase Plugin { get; internal set; }
+
+        /// <summary>
+        /// A window that closes is hidden first, as on Windows, where its VisibleChanged is raised; mono doesn't.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            if (!e.Cancel)
+                Visible = false;
+        }
     }
 
     public abstract class PluginServerBase
@@ -151,14 +162,21 @@ namespace Echelon.LNS.Plugin
             Registry.LocalMachine.DeleteSubKeyTree(CLASSES_KEY + ProgId(pluginClass), false);
         }
 
-        /// <summary>Creates the plug-in object recorded under the ProgId, as the host does.</summary>
+        /// <summary>Creates the plug-in object recorded under the ProgId, as COM does for the host.</summary>
         public static PluginObjectBase Create(string progId)
         {
             using (RegistryKey key = Registry.LocalMachine.OpenSubKey(CLASSES_KEY + progId))
             {
                 if (key == null)
                     throw new PluginException("Plug-in <" + progId + "> not installed");
-                Assembly assembly = Assembly.LoadFrom((string)key.GetValue("Assembly"));
+                string path = (string)key.GetValue("Assembly");
+                // The plug-in's own dependencies come from its folder, whatever version it asks for.
+                AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
+                {
+                    string dependency = Path.Combine(Path.GetDirectoryName(path), new AssemblyName(e.Name).Name + ".dll");
+                    return File.Exists(dependency) ? Assembly.LoadFrom(dependency) : null;
+                };
+                Assembly assembly = Assembly.LoadFrom(path);
                 return (PluginObjectBase)Activator.CreateInstance(assembly.GetType((string)key.GetValue("Class")));
             }
         }

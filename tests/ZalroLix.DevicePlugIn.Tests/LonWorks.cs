@@ -106,6 +106,18 @@ namespace ZalroLix.DevicePlugIn.Tests
             m_Timer.Dispose();
         }
 
+        /// <summary>A private field of the object under test: a form's control.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new ArgumentException(name);
+        }
+
         /// <summary>Runs the message loop until the condition holds.</summary>
         public static void PumpUntil(Func<bool> condition)
         {
