@@ -278,7 +278,7 @@ namespace ZalroLix.DevicePlugIn
                             SceneModeType.DimmerState.Value = ((NumericUpDown)sender).Value;
                     }
                 }
-                else if (sender is CheckBox)
+                else if (sender is CheckBox && ((Control)sender).Parent.Tag != null)
                 {
                     if (!init)
                         SceneModeType.LearnEnabled = ((CheckBox)sender).Checked;
@@ -293,6 +293,8 @@ namespace ZalroLix.DevicePlugIn
                 cpDimmerScene.SetScene(scene, SceneModeType);
 
                 // Aggiornamento dei flag di scena per l'orario di lavoro
+                if (!init)
+                {
                 UCPTdimmerConfig.WorkTimeType WorkTime = cpDimmerConfig.InsideWorkTime;
                 WorkTime.DisableScene = cbDisableSceneInsideWT.Checked;
                 cpDimmerConfig.InsideWorkTime = WorkTime;
@@ -300,6 +302,7 @@ namespace ZalroLix.DevicePlugIn
                 WorkTime = cpDimmerConfig.OutsideWorkTime;
                 WorkTime.DisableScene = cbDisableSceneOutsideWT.Checked;
                 cpDimmerConfig.OutsideWorkTime = WorkTime;
+                }
             }
             catch (Exception ex)
             {

@@ -375,7 +375,7 @@ namespace ZalroLix.DevicePlugIn
                 }
                 UpdateSceneControls(myControl);
             }
-            else if (sender is CheckBox)
+            else if (sender is CheckBox && ((CheckBox)sender).Parent.Tag != null)
             {
                 if (!this.init)
                 {
@@ -412,6 +412,8 @@ namespace ZalroLix.DevicePlugIn
                 }
             }
 
+            if (!this.init)
+            {
             //Disable Scene In Work Time Mask
             UCPTdoConfig.WorkTime InsideWT = this.cpDOConfig.InsideWorkTime;
             InsideWT.DisableScene = this.cbDisableSceneInsideWT.Checked;
@@ -421,6 +423,7 @@ namespace ZalroLix.DevicePlugIn
             UCPTdoConfig.WorkTime OutsideWT = this.cpDOConfig.OutsideWorkTime;
             OutsideWT.DisableScene = this.cbDisableSceneOutsideWT.Checked;
             this.cpDOConfig.OutsideWorkTime = OutsideWT;
+            }
         }
 
     } // End FDigitalOutput

@@ -625,7 +625,7 @@ namespace ZalroLix.DevicePlugIn
             this.udMaxVoltLevel.Size = new System.Drawing.Size(59, 20);
             this.udMaxVoltLevel.TabIndex = 117;
             this.udMaxVoltLevel.Tag = "0";
-            this.udMaxVoltLevel.ValueChanged += new System.EventHandler(this.TabDimmer_ValueChanged);
+            this.udMaxVoltLevel.ValueChanged += new System.EventHandler(this.udVoltLevel_ValueChanged);
             // 
             // lMaxVolt
             // 
@@ -668,7 +668,7 @@ namespace ZalroLix.DevicePlugIn
             this.udMinVoltLevel.Size = new System.Drawing.Size(59, 20);
             this.udMinVoltLevel.TabIndex = 114;
             this.udMinVoltLevel.Tag = "0";
-            this.udMinVoltLevel.ValueChanged += new System.EventHandler(this.TabDimmer_ValueChanged);
+            this.udMinVoltLevel.ValueChanged += new System.EventHandler(this.udVoltLevel_ValueChanged);
             // 
             // lMinVolt
             // 

@@ -2672,7 +2672,7 @@ namespace ZalroLix.DevicePlugIn
             if (!init)
             {
                 cpMsgOn.MsgCode                    = (Byte)udMsgOnCode.Value;
-                cpMsgOn.ObjectSelector            = (Byte)udMsgOnObjSelector.Value;
+                cpMsgOn.ObjectSelector            = (int)udMsgOnObjSelector.Value;
                 cpMsgOn.SetMsgGroup(0,                (Byte)udMsgOnMsgGroup0.Value);
                 cpMsgOn.SetMsgGroup(1,                (Byte)udMsgOnMsgGroup1.Value);
                 cpMsgOn.SetMsgGroup(2,                (Byte)udMsgOnMsgGroup2.Value);
@@ -2694,7 +2694,7 @@ namespace ZalroLix.DevicePlugIn
             if (!init)
             {
                 cpMsgOff.MsgCode                    = (Byte)udMsgOffCode.Value;
-                cpMsgOff.ObjectSelector            = (Byte)udMsgOffObjSelector.Value;
+                cpMsgOff.ObjectSelector            = (int)udMsgOffObjSelector.Value;
                 cpMsgOff.SetMsgGroup(0,                (Byte)udMsgOffMsgGroup0.Value);
                 cpMsgOff.SetMsgGroup(1,                (Byte)udMsgOffMsgGroup1.Value);
                 cpMsgOff.SetMsgGroup(2,                (Byte)udMsgOffMsgGroup2.Value);
