@@ -230,5 +230,19 @@ namespace ZalroLix.DevicePlugIn.Tests
                 }
             }
         }
+
+        /// <summary>This mono hands no document to a viewer: the manual button gives its message.</summary>
+        [Fact]
+        public void ManualThatCannotBeOpenedGivesTheMessage()
+        {
+            using (LonWorks lonWorks = new LonWorks())
+            using (Dialogs dialogs = new Dialogs(DialogResult.OK))
+            {
+                MainForm form = Open(lonWorks, "ZalroLix-1");
+                Dialogs.Field<ToolStripButton>(form, "btnDoc").PerformClick();
+                form.Dispose();
+                Assert.Contains(dialogs.Texts, t => t.StartsWith("Si é verificato un errore durate l'apertura del documento <ZalroLix.pdf >"));
+            }
+        }
     }
 }
