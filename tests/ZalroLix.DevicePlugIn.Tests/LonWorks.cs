@@ -19,7 +19,11 @@ namespace ZalroLix.DevicePlugIn.Tests
     /// </summary>
     public sealed class LonWorks : IDisposable
     {
+        private const string LONWORKS_KEY = @"HKEY_LOCAL_MACHINE\Software\LonWorks";
+        private const string CLASS_KEY = @"Software\Classes\ZalroLix.DevicePlugIn";
         public readonly string Root;
+        private readonly object m_LonWorksPath = Registry.GetValue(LONWORKS_KEY, "LonWorks Path", null);
+        private readonly string[] m_Class = ClassValues();
 
         public LonWorks()
         {
@@ -28,7 +32,7 @@ namespace ZalroLix.DevicePlugIn.Tests
                 dir = Path.GetDirectoryName(dir.TrimEnd('/'));
             Root = Path.Combine(Path.GetTempPath(), "zalrolix-" + Guid.NewGuid().ToString("N"));
             Copy(Path.Combine(dir, "stubs", "LonWorks"), Root);
-            Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\LonWorks", "LonWorks Path", Root);
+            Registry.SetValue(LONWORKS_KEY, "LonWorks Path", Root);
             PluginCulture.Initialize();
             PluginCulture.SetLanguage(PluginCulture.IT);
         }
@@ -59,9 +63,25 @@ namespace ZalroLix.DevicePlugIn.Tests
             return system.AppDeviceByName(device).Interface.LonMarkObjects.ItemByProgrammaticName(lonMarkObject);
         }
 
+        /// <summary>Deletes the copy and gives the registry back the plug-in and the LonWorks path it had.</summary>
         public void Dispose()
         {
             Directory.Delete(Root, true);
+            if (m_LonWorksPath != null)
+                Registry.SetValue(LONWORKS_KEY, "LonWorks Path", m_LonWorksPath);
+            Registry.LocalMachine.DeleteSubKeyTree(CLASS_KEY, false);
+            if (m_Class != null)
+                using (RegistryKey key = Registry.LocalMachine.CreateSubKey(CLASS_KEY))
+                {
+                    key.SetValue("Assembly", m_Class[0]);
+                    key.SetValue("Class", m_Class[1]);
+                }
+        }
+
+        private static string[] ClassValues()
+        {
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(CLASS_KEY))
+                return key == null ? null : new[] { (string)key.GetValue("Assembly"), (string)key.GetValue("Class") };
         }
 
         private static void Copy(string from, string to)
