@@ -63,6 +63,7 @@ namespace ZalroLix.DevicePlugIn.Tests
                 dataPoint.RawValue = bytes;
 
                 object cp = load(system, obj);
+                Assert.Equal(name, cp.GetType().Name);
                 change(cp);
                 Assert.False((bool)cp.GetType().GetMethod("Save").Invoke(cp, null));
 

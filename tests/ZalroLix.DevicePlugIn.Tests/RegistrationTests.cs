@@ -37,7 +37,7 @@ namespace ZalroLix.DevicePlugIn.Tests
                 Assert.Empty(dialogs.Texts);
                 using (RegistryKey key = Registry.LocalMachine.OpenSubKey(CLASS_KEY))
                     Assert.Equal(typeof(PluginObject).Assembly.Location, key.GetValue("Assembly"));
-                Assert.Single(Catalog(lonWorks).Split('\n').Where(l => l.EndsWith(@"\types\user\Brightline\ZalroLix")));
+                Assert.Single(Catalog(lonWorks).Split('\n'), l => l.EndsWith(@"\types\user\Brightline\ZalroLix"));
 
                 Directory.Delete(Path.Combine(lonWorks.Root, "types", "user"), true);
                 Click(registration, "btnInstall");
