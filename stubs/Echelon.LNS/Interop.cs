@@ -188,18 +188,29 @@ namespace Echelon.LNS.Interop
         void Close();
     }
 
-    public class LcaNetwork : LcaElement, ILcaNetwork
+    /// <summary>A network or system: open while the object server keeps it among the opened ones.</summary>
+    public abstract class LcaOpenable : LcaElement
+    {
+        internal LcaOpenable(LcaObjectServerClass server, XElement element) : base(server, element) { }
+
+        public bool IsOpen
+        {
+            get { return Element != null && Server.Opened.Contains(Element); }
+        }
+
+        public void Close()
+        {
+            Server.Opened.Remove(Element);
+        }
+    }
+
+    public class LcaNetwork : LcaOpenable, ILcaNetwork
     {
         internal LcaNetwork(LcaObjectServerClass server, XElement element) : base(server, element) { }
 
         public string Name
         {
             get { return Attr("Name"); }
-        }
-
-        public bool IsOpen
-        {
-            get { return Element != null && Server.Opened.Contains(Element); }
         }
 
         public LcaSystems Systems
@@ -211,11 +222,6 @@ namespace Echelon.LNS.Interop
         {
             Server.Opened.Add(Element);
             Server.Network = this;
-        }
-
-        public void Close()
-        {
-            Server.Opened.Remove(Element);
         }
     }
 
@@ -243,14 +249,9 @@ namespace Echelon.LNS.Interop
         void Close();
     }
 
-    public class LcaSystem : LcaElement, ILcaSystem
+    public class LcaSystem : LcaOpenable, ILcaSystem
     {
         internal LcaSystem(LcaObjectServerClass server, XElement element) : base(server, element) { }
-
-        public bool IsOpen
-        {
-            get { return Element != null && Server.Opened.Contains(Element); }
-        }
 
         public ConstMgmtModes MgmtMode
         {
@@ -276,11 +277,6 @@ namespace Echelon.LNS.Interop
         {
             Server.Opened.Add(Element);
             Server.System = this;
-        }
-
-        public void Close()
-        {
-            Server.Opened.Remove(Element);
         }
 
         internal LcaAppDevice AppDeviceByName(string name)
