@@ -1,7 +1,7 @@
 // Stand-in for Echelon's LNS Object Server (namespace Echelon.LNS.Interop), which this machine lacks.
 // The LNS database is one XML file, <LonWorks Path>/ObjectServer/lns.xml: the object server reads it
-// when opened and writes it back on every change. Only the members that the plug-in and the host
-// stand-in (stubs/LonMaker) call are here.
+// when opened and writes it back on every change. Only the members that the plug-in and the plug-in
+// framework stand-in call are here.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,11 +1,11 @@
 // Stand-in for Echelon's LNS plug-in framework (namespace Echelon.LNS.Plugin), which this machine lacks.
-// It offers what LonMaker asks of a plug-in to the host stand-in (stubs/LonMaker): register on a
-// network, unregister, configure a device or LonMark object. COM activation doesn't exist here: the
-// plug-in server always runs standalone, and RegisterClass records the plug-in under
-// HKEY_LOCAL_MACHINE\Software\Classes\<ProgId> (values Assembly and Class) for the host to load it.
+// It carries out what LonMaker asks of a plug-in: register on a network, unregister, configure a
+// device or LonMark object. The plug-in is a COM local server: the host (stubs/LonMaker) starts its
+// exe as a process of its own with -Embedding and the command, and the plug-in server creates the
+// plug-in object and carries the command out there. RegisterClass records the exe under
+// HKEY_LOCAL_MACHINE\Software\Classes\<ProgId> (value Assembly) for the host to start it.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -96,9 +96,52 @@ namespace Echelon.LNS.Plugin
 
     public abstract class PluginServerBase
     {
+        /// <summary>
+        /// Started by the host with -Embedding and its command (register|unregister|configure, the ProgId, the
+        /// network, the device and LonMark object, --remote, --interface name), creates the plug-in object
+        /// in this process and carries the command out; started without, runs standalone.
+        /// </summary>
         public void StartPluginServer(string[] args, Type[] pluginObjectTypes)
         {
-            RunStandalone();
+            if (args.Length == 0 || args[0] != "-Embedding")
+            {
+                RunStandalone();
+                return;
+            }
+            bool remote = false;
+            string networkInterface = null;
+            List<string> words = new List<string>();
+            for (int i = 1; i < args.Length; i++)
+            {
+                if (args[i] == "--remote")
+                    remote = true;
+                else if (args[i] == "--interface" && i + 1 < args.Length)
+                    networkInterface = args[++i];
+                else
+                    words.Add(args[i]);
+            }
+            Type pluginClass = pluginObjectTypes.First(t => PluginObjectBase.ProgId(t) == words[1]);
+            PluginObjectBase plugin = (PluginObjectBase)Activator.CreateInstance(pluginClass);
+            switch (words[0])
+            {
+                case "register":
+                    ((LcaObjectServerClass)plugin.Lca).RemoteFlag = remote;
+                    plugin.RegisterOnNetwork(words[2]);
+                    break;
+                case "unregister":
+                    plugin.UnregisterFromNetwork(words[2]);
+                    break;
+                case "configure":
+                    if (networkInterface != null)
+                        plugin.NetworkInterfaceName = networkInterface;
+                    plugin.Configure(words[2], words[3], words.Count > 4 ? words[4] : null);
+                    Application.Run(plugin.PluginForm);
+                    break;
+                default:
+                    Console.Error.WriteLine("unknown command " + words[0]);
+                    Environment.ExitCode = 2;
+                    break;
+            }
         }
 
         protected virtual void RunStandalone() { }
@@ -153,32 +196,12 @@ namespace Echelon.LNS.Plugin
             using (RegistryKey key = Registry.LocalMachine.CreateSubKey(CLASSES_KEY + ProgId(pluginClass)))
             {
                 key.SetValue("Assembly", pluginClass.Assembly.Location);
-                key.SetValue("Class", pluginClass.FullName);
             }
         }
 
         public static void UnregisterClass(Type pluginClass)
         {
             Registry.LocalMachine.DeleteSubKeyTree(CLASSES_KEY + ProgId(pluginClass), false);
-        }
-
-        /// <summary>Creates the plug-in object recorded under the ProgId, as COM does for the host.</summary>
-        public static PluginObjectBase Create(string progId)
-        {
-            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(CLASSES_KEY + progId))
-            {
-                if (key == null)
-                    throw new PluginException("Plug-in <" + progId + "> not installed");
-                string path = (string)key.GetValue("Assembly");
-                // The plug-in's own dependencies come from its folder, whatever version it asks for.
-                AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
-                {
-                    string dependency = Path.Combine(Path.GetDirectoryName(path), new AssemblyName(e.Name).Name + ".dll");
-                    return File.Exists(dependency) ? Assembly.LoadFrom(dependency) : null;
-                };
-                Assembly assembly = Assembly.LoadFrom(path);
-                return (PluginObjectBase)Activator.CreateInstance(assembly.GetType((string)key.GetValue("Class")));
-            }
         }
 
         /// <summary>LonMaker's registration of the plug-in on a network.</summary>
@@ -241,7 +264,7 @@ namespace Echelon.LNS.Plugin
             get { return (PluginInfo)GetType().GetProperties(BindingFlags.Public | BindingFlags.Static).First(p => p.PropertyType == typeof(PluginInfo)).GetValue(null); }
         }
 
-        private static string ProgId(Type pluginClass)
+        internal static string ProgId(Type pluginClass)
         {
             return ((ProgIdAttribute)Attribute.GetCustomAttribute(pluginClass, typeof(ProgIdAttribute))).Value;
         }

@@ -23,7 +23,7 @@ namespace ZalroLix.DevicePlugIn.Tests
         private const string CLASS_KEY = @"Software\Classes\ZalroLix.DevicePlugIn";
         public readonly string Root;
         private readonly object m_LonWorksPath = Registry.GetValue(LONWORKS_KEY, "LonWorks Path", null);
-        private readonly string[] m_Class = ClassValues();
+        private readonly object m_Class = Registry.GetValue(@"HKEY_LOCAL_MACHINE\" + CLASS_KEY, "Assembly", null);
 
         public LonWorks()
         {
@@ -71,17 +71,7 @@ namespace ZalroLix.DevicePlugIn.Tests
                 Registry.SetValue(LONWORKS_KEY, "LonWorks Path", m_LonWorksPath);
             Registry.LocalMachine.DeleteSubKeyTree(CLASS_KEY, false);
             if (m_Class != null)
-                using (RegistryKey key = Registry.LocalMachine.CreateSubKey(CLASS_KEY))
-                {
-                    key.SetValue("Assembly", m_Class[0]);
-                    key.SetValue("Class", m_Class[1]);
-                }
-        }
-
-        private static string[] ClassValues()
-        {
-            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(CLASS_KEY))
-                return key == null ? null : new[] { (string)key.GetValue("Assembly"), (string)key.GetValue("Class") };
+                Registry.SetValue(@"HKEY_LOCAL_MACHINE\" + CLASS_KEY, "Assembly", m_Class);
         }
 
         private static void Copy(string from, string to)

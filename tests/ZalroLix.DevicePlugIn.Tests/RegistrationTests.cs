@@ -1,3 +1,5 @@
+using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -78,6 +80,36 @@ namespace ZalroLix.DevicePlugIn.Tests
                 Assert.Equal("Configure Object", Template(system).Interface.LonMarkObjects.ItemByProgrammaticName("Logic[3]").ComponentApps[1].Name);
                 Assert.Equal("Brightline ZalroLix Plugin", system.ComponentApps[1].Name);
                 Assert.Empty(dialogs.Texts);
+            }
+        }
+
+        /// <summary>LonMaker's command, sent by the host stand-in to the installed plug-in's own process.</summary>
+        private static int LonMaker(string command)
+        {
+            ProcessStartInfo start = new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LonMaker.exe"), command);
+            start.UseShellExecute = false;
+            using (Process lonMaker = Process.Start(start))
+            {
+                Assert.True(lonMaker.WaitForExit(60000), "LonMaker still running");
+                return lonMaker.ExitCode;
+            }
+        }
+
+        [Fact]
+        public void LonMakerRegistersAndUnregistersThePlugInStartedAsItsOwnProcess()
+        {
+            using (LonWorks lonWorks = new LonWorks())
+            {
+                PluginObject.RegisterClass(typeof(PluginObject));
+                // mono writes the registry to its files some seconds later: the plug-in's process reads them now.
+                foreach (string path in new[] { @"Software\LonWorks", CLASS_KEY })
+                    using (RegistryKey key = Registry.LocalMachine.OpenSubKey(path))
+                        key.Flush();
+                Assert.Equal(0, LonMaker("register ZalroLix.DevicePlugIn Magazzino"));
+                Assert.Equal(new[] { 1, 11, 1 }, Apps(lonWorks, "Magazzino"));
+                Assert.Equal(0, LonMaker("unregister ZalroLix.DevicePlugIn Magazzino"));
+                Assert.Equal(0, lonWorks.OpenSystem("Magazzino").TemplateLibrary.DeviceTemplates.Count);
+                Assert.Equal(0, lonWorks.OpenSystem("Magazzino").ComponentApps.Count);
             }
         }
 
