@@ -589,6 +589,7 @@ namespace ZalroLix.DevicePlugIn
 				MessageBox.Show(
 					PluginCulture.GetString("Msg.ReadConfigError", "Si é verificato un errore durante la lettura dei parametri di configurazione.\n")
 					+ ex.Message, PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+				throw;
 			}		
 		
 		}

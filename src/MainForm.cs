@@ -420,28 +420,37 @@ namespace ZalroLix.DevicePlugIn
                         m_ActiveForm.Hide();
                     }
 
-                    if (button.Equals(tsbNodeObject))
-                        button.Tag = new FNodeObject(this, ref m_device);
-                    else if (button.Equals(tsbDigitalOutput1))
-                        button.Tag = new FDigitalOutput(this, ref m_device, 0);
-                    else if (button.Equals(tsbDigitalOutput2))
-                        button.Tag = new FDigitalOutput(this, ref m_device, 1);
-                    else if (button.Equals(tsbDigitalOutput3))
-                        button.Tag = new FDigitalOutput(this, ref m_device, 2);
-                    else if (button.Equals(tsbDimmer1))
-                        button.Tag = new FDimmer(this, ref m_device, 0);
-                    else if (button.Equals(tsbDimmer2))
-                        button.Tag = new FDimmer(this, ref m_device, 1);
-                    else if (button.Equals(tsbDimmer3))
-                        button.Tag = new FDimmer(this, ref m_device, 2);
-                    else if (button.Equals(tsbLogic1))
-                        button.Tag = new FLogic(this, ref m_device, 0);
-                    else if (button.Equals(tsbLogic2))
-                        button.Tag = new FLogic(this, ref m_device, 1);
-                    else if (button.Equals(tsbLogic3))
-                        button.Tag = new FLogic(this, ref m_device, 2);
-                    else if (button.Equals(tsbLogic4))
-                        button.Tag = new FLogic(this, ref m_device, 3);
+                    try
+                    {
+                        if (button.Equals(tsbNodeObject))
+                            button.Tag = new FNodeObject(this, ref m_device);
+                        else if (button.Equals(tsbDigitalOutput1))
+                            button.Tag = new FDigitalOutput(this, ref m_device, 0);
+                        else if (button.Equals(tsbDigitalOutput2))
+                            button.Tag = new FDigitalOutput(this, ref m_device, 1);
+                        else if (button.Equals(tsbDigitalOutput3))
+                            button.Tag = new FDigitalOutput(this, ref m_device, 2);
+                        else if (button.Equals(tsbDimmer1))
+                            button.Tag = new FDimmer(this, ref m_device, 0);
+                        else if (button.Equals(tsbDimmer2))
+                            button.Tag = new FDimmer(this, ref m_device, 1);
+                        else if (button.Equals(tsbDimmer3))
+                            button.Tag = new FDimmer(this, ref m_device, 2);
+                        else if (button.Equals(tsbLogic1))
+                            button.Tag = new FLogic(this, ref m_device, 0);
+                        else if (button.Equals(tsbLogic2))
+                            button.Tag = new FLogic(this, ref m_device, 1);
+                        else if (button.Equals(tsbLogic3))
+                            button.Tag = new FLogic(this, ref m_device, 2);
+                        else if (button.Equals(tsbLogic4))
+                            button.Tag = new FLogic(this, ref m_device, 3);
+                    }
+                    catch
+                    {
+                        // The page has shown why it can't read its properties: no page is kept or shown
+                        ShowActionMessage("", 0);
+                        return;
+                    }
 
                     if (button.Tag != null)
                     {

@@ -110,6 +110,28 @@ namespace ZalroLix.DevicePlugIn.Tests
         }
 
         [Fact]
+        public void PageThatCannotReadItsPropertiesIsNotKeptAndTheOthersStillSave()
+        {
+            using (LonWorks lonWorks = new LonWorks())
+            using (Dialogs dialogs = new Dialogs(DialogResult.OK))
+            {
+                string db = File.ReadAllText(lonWorks.DatabasePath);
+                int logic = db.IndexOf("<ConfigProperty TypeIndex=\"8\"", db.IndexOf("ZalroLix-1"));
+                File.WriteAllText(lonWorks.DatabasePath, db.Remove(logic, db.IndexOf("/>", logic) + 2 - logic));
+                MainForm form = Open(lonWorks, "ZalroLix-1");
+                Dialogs.Field<NumericUpDown>(Page(form, "tsbLogic2"), "udMsgOnCode").Value = 9;
+                Page(form, "tsbLogic1");
+                Dialogs.Field<ToolStripButton>(form, "btnSave").PerformClick();
+                form.Dispose();
+                Assert.StartsWith("Si é verificato un errore durante la lettura", Assert.Single(dialogs.Texts));
+
+                form = Open(lonWorks, "ZalroLix-1", "Logic[1]");
+                Assert.Equal(9, Dialogs.Field<NumericUpDown>(Dialogs.Field<FTemplate>(form, "m_ActiveForm"), "udMsgOnCode").Value);
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void CloseWithUnsavedChangesAsksToSave()
         {
             using (LonWorks lonWorks = new LonWorks())

@@ -2388,6 +2388,7 @@ namespace ZalroLix.DevicePlugIn
             catch (Exception e)
             {
                 MessageBox.Show(PluginCulture.GetString("Msg.ReadConfigError", "Si é verificato un errore durante la lettura dei parametri di configurazione.\n") + e.Message, PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
         }
 
