@@ -14,7 +14,7 @@ namespace ZalroLix.DevicePlugIn
 			{
                 m_id = id;
 
-                Echelon.LNS.Interop.LcaLonMarkObject lonMarkObj = (Echelon.LNS.Interop.LcaLonMarkObject)device.Interface.LonMarkObjects.ItemByProgrammaticName("Digital Output[" + id.ToString() + "]");
+                Echelon.LNS.Interop.LcaLonMarkObject lonMarkObj = device.Interface.LonMarkObjects.ItemByProgrammaticName("Digital Output[" + id.ToString() + "]");
 
                 main_form.ShowActionMessage(PluginCulture.GetString("Msg.ReadConfig", "Lettura parametri di configurazione ...  "), 0);
                 cpDOConfig = new UCPTdoConfig(main_form.m_LcaSystem, lonMarkObj);
@@ -282,7 +282,7 @@ namespace ZalroLix.DevicePlugIn
                 cbDisableSceneInsideWT.Checked = cpDOConfig.InsideWorkTime.DisableScene;
                 cbDisableSceneOutsideWT.Checked = cpDOConfig.OutsideWorkTime.DisableScene;
 
-                for (int i = 0; i < 8; i++)
+                for (int i = 0; i < UCPTdoScene.NUM_SCENE; i++)
                 {
                     GroupBox gbxScene;
                     if (i == 0)

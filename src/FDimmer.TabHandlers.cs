@@ -119,7 +119,7 @@ namespace ZalroLix.DevicePlugIn
             if (!init)
             {
                 if (rbLastValue.Checked)
-                    cpDimmerConfig.SwitchOnMode = 0x00;
+                    cpDimmerConfig.SwitchOnMode = (byte)SwitchOnModeEnum.SWITCH_ON_LAST_VALUE;
                 else
                     cpDimmerConfig.SwitchOnMode = 0xFF;
                 udSwitchOnLevelInsideWT.Enabled = rbLevelWT.Checked;

@@ -12,8 +12,8 @@ namespace ZalroLix.DevicePlugIn {
 			InitializeComponent();
 			try {
 				this.m_id = id;
-				LcaLonMarkObject lonMarkObject = (LcaLonMarkObject)device.Interface.LonMarkObjects.ItemByProgrammaticName("Dimmer[" + id.ToString() + "]");
-				main_form.ShowActionMessage(PluginCulture.GetString("Msg.ReadConfig", "Lettura parametri di configurazione ...  "), LcaMessage.LCA_MSG_INFO);
+				LcaLonMarkObject lonMarkObject = device.Interface.LonMarkObjects.ItemByProgrammaticName("Dimmer[" + id.ToString() + "]");
+				main_form.ShowActionMessage(PluginCulture.GetString("Msg.ReadConfig", "Lettura parametri di configurazione ...  "), 0);
 				this.cpDimmerConfig = new UCPTdimmerConfig(main_form.m_LcaSystem, lonMarkObject);
 				this.cpDimmerLux = new UCPTdimmerLux(main_form.m_LcaSystem, lonMarkObject);
 				this.cpDimmerScene = new UCPTdimmerScene(main_form.m_LcaSystem, lonMarkObject);
@@ -206,10 +206,10 @@ namespace ZalroLix.DevicePlugIn {
 				//
 				// Tab Msg Configuration
 				//
-				this.udMsgGroup0.Value = (decimal) this.cpMsgGroup.GetGroup(0);
-				this.udMsgGroup1.Value = (decimal) this.cpMsgGroup.GetGroup(1);
-				this.udMsgGroup2.Value = (decimal) this.cpMsgGroup.GetGroup(2);
-				this.udMsgGroup3.Value = (decimal) this.cpMsgGroup.GetGroup(3);
+				this.udMsgGroup0.Value = this.cpMsgGroup.GetGroup(0);
+				this.udMsgGroup1.Value = this.cpMsgGroup.GetGroup(1);
+				this.udMsgGroup2.Value = this.cpMsgGroup.GetGroup(2);
+				this.udMsgGroup3.Value = this.cpMsgGroup.GetGroup(3);
 				this.cbDisableMsgInsideWT.Checked = this.cpDimmerConfig.InsideWorkTime.DisableMsg;
 				this.cbDisableMsgOutsideWT.Checked = this.cpDimmerConfig.OutsideWorkTime.DisableMsg;
 				this.udDimmerFbMaxSendTime.Value = this.cpMaxSendTime.Value;
@@ -284,7 +284,7 @@ namespace ZalroLix.DevicePlugIn {
 				//
 				this.cbDisableSceneInsideWT.Checked = this.cpDimmerConfig.InsideWorkTime.DisableScene;
 				this.cbDisableSceneOutsideWT.Checked = this.cpDimmerConfig.OutsideWorkTime.DisableScene;
-				for(int i=0; i<8; i++) {
+				for(int i=0; i<UCPTdimmerScene.NUM_SCENE; i++) {
 					GroupBox gbScene;
 					if (i == 0) gbScene = this.gbScene1;
 					else if (i == 1) gbScene = this.gbScene2;
@@ -298,7 +298,7 @@ namespace ZalroLix.DevicePlugIn {
 					foreach(Control obj in gbScene.Controls) {
 						if (obj is NumericUpDown) {
 							if (Convert.ToInt32(obj.Tag) == 0) {
-								((NumericUpDown) obj).Value = (decimal) sceneData.SceneNr;
+								((NumericUpDown) obj).Value = sceneData.SceneNr;
 							} else {
 								((NumericUpDown) obj).Value = sceneData.DimmerState.Value;
 							}
@@ -313,17 +313,17 @@ namespace ZalroLix.DevicePlugIn {
 				//
 				// Lux Tab 
 				//
-				this.udLuxSetpoint.Value = (decimal) this.cpLuxSetpoint.Value;
-				this.udOnOffHysteresis.Value = (decimal) this.cpDimmerLux.OnOffHystaresis;
+				this.udLuxSetpoint.Value = this.cpLuxSetpoint.Value;
+				this.udOnOffHysteresis.Value = this.cpDimmerLux.OnOffHystaresis;
 				this.udStepValue.Value = this.cpDimmerLux.StepValue;
 				this.udMinValue.Value = this.cpDimmerLux.MinValue;
 				this.cbEnableSwitchOn.Checked = this.cpDimmerLux.EnableSwitchOn;
 				this.cbEnableSwitchOff.Checked = this.cpDimmerLux.EnableSwitchOff;
 				this.udOnDelay.Value = this.cpDimmerLux.OnDelay;
 				this.udOffDelay.Value = this.cpDimmerLux.OffDelay;	
-				this.udRestoreLuxModeDelay.Value = (decimal) this.cpDimmerLux.RestoreLuxModeDelay;
-				this.udLuxModeLevel1.Value = (decimal) this.cpDimmerLux.LuxLevel_1;
-				this.udLuxModeLevel2.Value = (decimal) this.cpDimmerLux.LuxLevel_2;
+				this.udRestoreLuxModeDelay.Value = this.cpDimmerLux.RestoreLuxModeDelay;
+				this.udLuxModeLevel1.Value = this.cpDimmerLux.LuxLevel_1;
+				this.udLuxModeLevel2.Value = this.cpDimmerLux.LuxLevel_2;
 				this.udLuxModeValue1.Value = this.cpDimmerLux.DimmerValue_1;
 				this.udLuxModeValue2.Value = this.cpDimmerLux.DimmerValue_2;
 				this.init = false;

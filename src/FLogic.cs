@@ -2294,7 +2294,7 @@ namespace ZalroLix.DevicePlugIn
             {
                 m_id = id;
 
-                LcaLonMarkObject logicObj = (LcaLonMarkObject)device.Interface.LonMarkObjects.ItemByProgrammaticName("Logic[" + id + "]");
+                LcaLonMarkObject logicObj = device.Interface.LonMarkObjects.ItemByProgrammaticName("Logic[" + id + "]");
                 main_form.ShowActionMessage(PluginCulture.GetString("Msg.ReadConfig", "Lettura parametri di configurazione ...  "), 0);
 
                 cpLogic = new UCPTlogic(main_form.m_LcaSystem, logicObj);
@@ -2432,37 +2432,37 @@ namespace ZalroLix.DevicePlugIn
                 cbDisableMsgInsideWT.Checked = cpLogic.InsideWorkTime.DisableMsg;
                 cbDisableMsgOutsideWT.Checked = cpLogic.OutsideWorkTime.DisableMsg;
 
-                udMsgOnCode.Value                    = (Decimal)cpMsgOn.MsgCode;
-                udMsgOnObjSelector.Value            = (Decimal)cpMsgOn.ObjectSelector;
-                udMsgOnMsgGroup0.Value                = (Decimal)cpMsgOn.GetMsgGroup(0);
-                udMsgOnMsgGroup1.Value                = (Decimal)cpMsgOn.GetMsgGroup(1);
-                udMsgOnMsgGroup2.Value                = (Decimal)cpMsgOn.GetMsgGroup(2);
-                udMsgOnMsgGroup3.Value                = (Decimal)cpMsgOn.GetMsgGroup(3);
-                udMsgOnType.Value                    = (Decimal)cpMsgOn.MsgType;
-                udMsgOnData0.Value                    = (Decimal)cpMsgOn.GetMsgData(0);
-                udMsgOnData1.Value                    = (Decimal)cpMsgOn.GetMsgData(1);
-                udMsgOnData2.Value                    = (Decimal)cpMsgOn.GetMsgData(2);
-                udMsgOnData3.Value                    = (Decimal)cpMsgOn.GetMsgData(3);
-                udMsgOnData4.Value                    = (Decimal)cpMsgOn.GetMsgData(4);
-                udMsgOnData5.Value                    = (Decimal)cpMsgOn.GetMsgData(5);
-                udMsgOnData6.Value                    = (Decimal)cpMsgOn.GetMsgData(6);
-                udMsgOnData7.Value                    = (Decimal)cpMsgOn.GetMsgData(7);
+                udMsgOnCode.Value                    = cpMsgOn.MsgCode;
+                udMsgOnObjSelector.Value            = cpMsgOn.ObjectSelector;
+                udMsgOnMsgGroup0.Value                = cpMsgOn.GetMsgGroup(0);
+                udMsgOnMsgGroup1.Value                = cpMsgOn.GetMsgGroup(1);
+                udMsgOnMsgGroup2.Value                = cpMsgOn.GetMsgGroup(2);
+                udMsgOnMsgGroup3.Value                = cpMsgOn.GetMsgGroup(3);
+                udMsgOnType.Value                    = cpMsgOn.MsgType;
+                udMsgOnData0.Value                    = cpMsgOn.GetMsgData(0);
+                udMsgOnData1.Value                    = cpMsgOn.GetMsgData(1);
+                udMsgOnData2.Value                    = cpMsgOn.GetMsgData(2);
+                udMsgOnData3.Value                    = cpMsgOn.GetMsgData(3);
+                udMsgOnData4.Value                    = cpMsgOn.GetMsgData(4);
+                udMsgOnData5.Value                    = cpMsgOn.GetMsgData(5);
+                udMsgOnData6.Value                    = cpMsgOn.GetMsgData(6);
+                udMsgOnData7.Value                    = cpMsgOn.GetMsgData(7);
 
-                udMsgOffCode.Value                    = (Decimal)cpMsgOff.MsgCode;
-                udMsgOffObjSelector.Value            = (Decimal)cpMsgOff.ObjectSelector;
-                udMsgOffMsgGroup0.Value                = (Decimal)cpMsgOff.GetMsgGroup(0);
-                udMsgOffMsgGroup1.Value                = (Decimal)cpMsgOff.GetMsgGroup(1);
-                udMsgOffMsgGroup2.Value                = (Decimal)cpMsgOff.GetMsgGroup(2);
-                udMsgOffMsgGroup3.Value                = (Decimal)cpMsgOff.GetMsgGroup(3);
-                udMsgOffType.Value                    = (Decimal)cpMsgOff.MsgType;
-                udMsgOffData0.Value                    = (Decimal)cpMsgOff.GetMsgData(0);
-                udMsgOffData1.Value                    = (Decimal)cpMsgOff.GetMsgData(1);
-                udMsgOffData2.Value                    = (Decimal)cpMsgOff.GetMsgData(2);
-                udMsgOffData3.Value                    = (Decimal)cpMsgOff.GetMsgData(3);
-                udMsgOffData4.Value                    = (Decimal)cpMsgOff.GetMsgData(4);
-                udMsgOffData5.Value                    = (Decimal)cpMsgOff.GetMsgData(5);
-                udMsgOffData6.Value                    = (Decimal)cpMsgOff.GetMsgData(6);
-                udMsgOffData7.Value                    = (Decimal)cpMsgOff.GetMsgData(7);
+                udMsgOffCode.Value                    = cpMsgOff.MsgCode;
+                udMsgOffObjSelector.Value            = cpMsgOff.ObjectSelector;
+                udMsgOffMsgGroup0.Value                = cpMsgOff.GetMsgGroup(0);
+                udMsgOffMsgGroup1.Value                = cpMsgOff.GetMsgGroup(1);
+                udMsgOffMsgGroup2.Value                = cpMsgOff.GetMsgGroup(2);
+                udMsgOffMsgGroup3.Value                = cpMsgOff.GetMsgGroup(3);
+                udMsgOffType.Value                    = cpMsgOff.MsgType;
+                udMsgOffData0.Value                    = cpMsgOff.GetMsgData(0);
+                udMsgOffData1.Value                    = cpMsgOff.GetMsgData(1);
+                udMsgOffData2.Value                    = cpMsgOff.GetMsgData(2);
+                udMsgOffData3.Value                    = cpMsgOff.GetMsgData(3);
+                udMsgOffData4.Value                    = cpMsgOff.GetMsgData(4);
+                udMsgOffData5.Value                    = cpMsgOff.GetMsgData(5);
+                udMsgOffData6.Value                    = cpMsgOff.GetMsgData(6);
+                udMsgOffData7.Value                    = cpMsgOff.GetMsgData(7);
                 
                 init = false;
             }

@@ -560,7 +560,7 @@ namespace ZalroLix.DevicePlugIn
 			InitializeComponent();
             try
             {
-				LcaLonMarkObject node_object = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)((LcaAppDevice)device).Interface).LonMarkObjects).ItemByProgrammaticName("Node Object");
+				LcaLonMarkObject node_object = device.Interface.LonMarkObjects.ItemByProgrammaticName("Node Object");
 
 				main_form.ShowActionMessage(PluginCulture.GetString("Msg.ReadConfig", "Lettura parametri di configurazione ...  "), 0);
 

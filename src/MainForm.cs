@@ -104,8 +104,8 @@ namespace ZalroLix.DevicePlugIn
                 }
                 else if (m_LcaObject is LcaLonMarkObject)
                 {
-                    LcaLonMarkObjects objects = (LcaLonMarkObjects)((LcaLonMarkObject)m_LcaObject).Parent;
-                    LcaInterface iface = (LcaInterface)objects.Parent;
+                    LcaLonMarkObjects objects = ((LcaLonMarkObject)m_LcaObject).Parent;
+                    LcaInterface iface = objects.Parent;
                     m_device = (LcaAppDevice)iface.Parent;
                 }
 
@@ -113,7 +113,7 @@ namespace ZalroLix.DevicePlugIn
 
                 try
                 {
-                    m_Version = new SCPTVersion((LcaLonMarkObject)m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Node Object"));
+                    m_Version = new SCPTVersion(m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Node Object"));
                     tsDeviceVersion.Text = PluginCulture.GetString("MainForm.tsDeviceVersion", " Versione: ") + m_Version.VersionString + "  ";
 
                     DialogResult result = DialogResult.Yes;
@@ -208,12 +208,12 @@ namespace ZalroLix.DevicePlugIn
 
                     if (error)
                     {
-                        MessageBox.Show(PluginCulture.GetString("Msg.SaveConfigError", "Si é verificato un errore durante la scrittura dei parametri di configurazione.\n") + ((LcaError)m_LcaSystem.LastError).Description, PluginCulture.GetString("Msg.Warning", "Avvertimento"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(PluginCulture.GetString("Msg.SaveConfigError", "Si é verificato un errore durante la scrittura dei parametri di configurazione.\n") + m_LcaSystem.LastError.Description, PluginCulture.GetString("Msg.Warning", "Avvertimento"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                 }
                 catch
                 {
-                    MessageBox.Show(PluginCulture.GetString("Msg.SaveConfigError", "Si é verificato un errore durante la scrittura dei parametri di configurazione.\n") + ((LcaError)m_LcaSystem.LastError).Description, PluginCulture.GetString("Msg.Warning", "Avvertimento"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(PluginCulture.GetString("Msg.SaveConfigError", "Si é verificato un errore durante la scrittura dei parametri di configurazione.\n") + m_LcaSystem.LastError.Description, PluginCulture.GetString("Msg.Warning", "Avvertimento"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
             finally
@@ -310,10 +310,10 @@ namespace ZalroLix.DevicePlugIn
                 process = new Process();
                 switch (m_setting.Language)
                 {
-                    case 0:
+                    case PluginCulture.IT:
                         process.StartInfo.FileName = DOC_FILE;
                         break;
-                    case 1:
+                    case PluginCulture.EN:
                         if (System.IO.File.Exists(Application.StartupPath + "\\" + DOC_FILE_EN))
                             process.StartInfo.FileName = DOC_FILE_EN;
                         else

@@ -386,7 +386,7 @@ namespace ZalroLix.DevicePlugIn
                 LNSAPPLib.ILcaDeviceTemplate colTemplate = null;
                 try
                 {
-                    colTemplate = colTemplates.ItemByProgramId(TEMPLATE_PROGID) as LNSAPPLib.ILcaDeviceTemplate;
+                    colTemplate = colTemplates.ItemByProgramId(TEMPLATE_PROGID);
                 }
                 catch
                 {
@@ -464,7 +464,7 @@ namespace ZalroLix.DevicePlugIn
                     for (int i = 1; i <= lonmarkObjects.Count; i++)
                     {
                         SupportsCommand = false;
-                        LNSAPPLib.ILcaLonMarkObject lonmarkObject = ((LNSAPPLib.ILcaLonMarkObject)lonmarkObjects[i]);
+                        LNSAPPLib.ILcaLonMarkObject lonmarkObject = lonmarkObjects[i];
 
                         //Register all available plugin commands
                         apps = lonmarkObject.ComponentApps;
@@ -528,7 +528,7 @@ namespace ZalroLix.DevicePlugIn
             LNSAPPLib.ILcaDeviceTemplate colDeviceTemplate = null;
             try
             {
-                colDeviceTemplate = templates.ItemByProgramId(TEMPLATE_PROGID) as LNSAPPLib.ILcaDeviceTemplate;
+                colDeviceTemplate = templates.ItemByProgramId(TEMPLATE_PROGID);
             }
             catch
             {
@@ -554,7 +554,7 @@ namespace ZalroLix.DevicePlugIn
                     LNSAPPLib.ILcaLonMarkObjects lonmarkObjects = colDeviceTemplate.Interface.LonMarkObjects;
                     for (int i = 1; i <= lonmarkObjects.Count; i++)
                     {
-                        LNSAPPLib.ILcaLonMarkObject lonmarkObject = ((LNSAPPLib.ILcaLonMarkObject)lonmarkObjects[i]);
+                        LNSAPPLib.ILcaLonMarkObject lonmarkObject = lonmarkObjects[i];
                         apps = lonmarkObject.ComponentApps;
                         for (int j = 1; j <= apps.Count; j++)
                         {
@@ -611,12 +611,12 @@ namespace ZalroLix.DevicePlugIn
                     {
                         try
                         {
-                            LNSAPPLib.ILcaNetwork network = networks[n] as LNSAPPLib.ILcaNetwork;
+                            LNSAPPLib.ILcaNetwork network = networks[n];
                             string network_name = network.Name; //ci interessa aprire anche quelle chiuse
                             network.Open();
 
                             LNSAPPLib.ILcaSystems systems = network.Systems;
-                            LNSAPPLib.ILcaSystem system = systems[1] as LNSAPPLib.ILcaSystem;
+                            LNSAPPLib.ILcaSystem system = systems[1];
 
                             system.Open();
 

@@ -17,16 +17,16 @@ namespace ZalroLix . DevicePlugIn
 
         public SCPTVersion (ILcaLonMarkObject obj)
             {
-            for (int i = 1; i <= ((ILcaConfigProperties) obj . ConfigProperties ). Count ; i ++)
+            for (int i = 1; i <= obj.ConfigProperties.Count; i++)
                 {
-                ILcaConfigProperty cp = ( ILcaConfigProperty) ((ILcaConfigProperties) obj . ConfigProperties) [ i ];
+                ILcaConfigProperty cp = obj.ConfigProperties[i];
                 if ((cp. TypeIndex == 167 ) && (cp. ByteLength == 1) )
                     {
-                    m_dp_MajorVer = (ILcaDataPoint) cp.GetDataPoint (0, 0);
+                    m_dp_MajorVer = cp.GetDataPoint(0, 0);
                     }
                 if ((cp.TypeIndex == 168 ) && (cp.ByteLength == 1) )
                     {
-                    m_dp_MinorVer = (ILcaDataPoint) cp.GetDataPoint (0, 0);
+                    m_dp_MinorVer = cp.GetDataPoint(0, 0);
                     }
                 }
 

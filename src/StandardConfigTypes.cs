@@ -26,15 +26,15 @@ namespace ZalroLix . DevicePlugIn
 
         public SCPTinstallDate(LcaSystem system , ILcaLonMarkObject obj )
             {
-            m_err = (LcaError) system . LastError;
+            m_err = system.LastError;
 
-            for (int i = 1; i <= ((ILcaConfigProperties) obj . ConfigProperties) . Count; i++)
+            for (int i = 1; i <= obj.ConfigProperties.Count; i++)
                 {
-                ILcaConfigProperty cp = (ILcaConfigProperty) ((ILcaConfigProperties) obj . ConfigProperties )[ i ];
+                ILcaConfigProperty cp = obj.ConfigProperties[i];
                 if ((cp . TypeIndex == 146 ) && (cp . ByteLength == 7) )
                     {
                     m_cp = cp;
-                    m_dp = (ILcaDataPoint) m_cp . GetDataPoint ( 0 , 0);
+                    m_dp = m_cp.GetDataPoint(0, 0);
                     break;
                     }
                 }
@@ -126,15 +126,15 @@ namespace ZalroLix . DevicePlugIn
         public SCPTlocation(LcaSystem system, ILcaLonMarkObject obj)
             {
             m_value = "";
-            m_err = (LcaError) system . LastError ;
+            m_err = system.LastError;
 
-            for (int i = 1; i <= ((ILcaConfigProperties) obj.ConfigProperties ) . Count; i++)
+            for (int i = 1; i <= obj.ConfigProperties.Count; i++)
                 {
-                ILcaConfigProperty cp = (ILcaConfigProperty) ((ILcaConfigProperties) obj . ConfigProperties ) [ i ];
+                ILcaConfigProperty cp = obj.ConfigProperties[i];
                 if ((cp . TypeIndex == 17) && (cp .ByteLength == 31) )
                     {
                     m_cp = cp;
-                    m_dp = (ILcaDataPoint) m_cp.GetDataPoint ( 0 , 0 );
+                    m_dp = m_cp.GetDataPoint(0, 0);
                     break;
                     }
                 }
@@ -205,15 +205,15 @@ namespace ZalroLix . DevicePlugIn
 
         public SCPTluxSetpoint (LcaSystem system, ILcaLonMarkObject obj)
             {
-            m_err = (LcaError) system . LastError;
+            m_err = system.LastError;
 
-            for (int i = 1; i <= ((ILcaConfigProperties) obj . ConfigProperties) . Count; i++)
+            for (int i = 1; i <= obj.ConfigProperties.Count; i++)
                 {
-                ILcaConfigProperty cp = ( ILcaConfigProperty) ((ILcaConfigProperties) obj . ConfigProperties) [ i ];
+                ILcaConfigProperty cp = obj.ConfigProperties[i];
                 if ((cp.TypeIndex == 82 ) && (cp.ByteLength == 2) )
                     {
                     m_cp = cp;
-                    m_dp = (ILcaDataPoint) m_cp.GetDataPoint ( 0 , 0);
+                    m_dp = m_cp.GetDataPoint(0, 0);
                     break;
                     }
                 }

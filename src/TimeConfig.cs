@@ -19,17 +19,17 @@ namespace ZalroLix . DevicePlugIn
 
         public SCPTmaxSendTime(LcaSystem system, ILcaLonMarkObject obj , string nv_name)
             {
-            m_err = (LcaError) system . LastError;
+            m_err = system.LastError;
 
-            ILcaNetworkVariable nv = (ILcaNetworkVariable) ((ILcaNetworkVariables) obj . NetworkVariables).ItemByProgrammaticName(nv_name);
+            ILcaNetworkVariable nv = obj.NetworkVariables.ItemByProgrammaticName(nv_name);
 
-            for (int i = 1 ; i <= ((ILcaConfigProperties) nv . ConfigProperties).Count ; i ++)
+            for (int i = 1; i <= nv.ConfigProperties.Count; i++)
                 {
-                ILcaConfigProperty cp = (ILcaConfigProperty) ((ILcaConfigProperties) nv . ConfigProperties)[i];
+                ILcaConfigProperty cp = nv.ConfigProperties[i];
                 if ( (cp . TypeIndex == 49 ) && (cp . ByteLength == 2) )
                     {
                     m_cp = cp;
-                    m_dp = (ILcaDataPoint) (m_cp . GetDataPoint(0, 0));
+                    m_dp = m_cp.GetDataPoint(0, 0);
                     break;
                     }
                 }
@@ -109,17 +109,17 @@ namespace ZalroLix . DevicePlugIn
 
         public SCPTminSendTime(LcaSystem system, ILcaLonMarkObject obj, string nv_name)
             {
-            m_err = (LcaError) system . LastError;
+            m_err = system.LastError;
 
-            ILcaNetworkVariable nv = (ILcaNetworkVariable) ((ILcaNetworkVariables) obj . NetworkVariables ) . ItemByProgrammaticName( nv_name );
+            ILcaNetworkVariable nv = obj.NetworkVariables.ItemByProgrammaticName(nv_name);
 
-            for (int i = 1; i <= ((ILcaConfigProperties) nv . ConfigProperties) . Count; i++)
+            for (int i = 1; i <= nv.ConfigProperties.Count; i++)
                 {
-                ILcaConfigProperty cp = (ILcaConfigProperty) ((ILcaConfigProperties) nv . ConfigProperties) [ i ];
+                ILcaConfigProperty cp = nv.ConfigProperties[i];
                 if ((cp . TypeIndex == 52) && (cp . ByteLength == 2))
                     {
                     m_cp = cp;
-                    m_dp = (ILcaDataPoint) (m_cp . GetDataPoint(0, 0));
+                    m_dp = m_cp.GetDataPoint(0, 0);
                     break;
                     }
                 }
@@ -199,17 +199,17 @@ namespace ZalroLix . DevicePlugIn
 
         public SCPTmaxRcvTime(LcaSystem system, ILcaLonMarkObject obj , string nv_name)
             {
-            m_err = (LcaError) system . LastError;
+            m_err = system.LastError;
 
-            ILcaNetworkVariable nv = (ILcaNetworkVariable) ( (ILcaNetworkVariables) obj . NetworkVariables) . ItemByProgrammaticName(nv_name);
+            ILcaNetworkVariable nv = obj.NetworkVariables.ItemByProgrammaticName(nv_name);
 
-            for (int i = 1 ; i <= ((ILcaConfigProperties) nv . ConfigProperties) . Count ; i ++)
+            for (int i = 1; i <= nv.ConfigProperties.Count; i++)
                 {
-                ILcaConfigProperty cp = (ILcaConfigProperty) ((ILcaConfigProperties) nv . ConfigProperties) [ i ];
+                ILcaConfigProperty cp = nv.ConfigProperties[i];
                 if ( (cp . TypeIndex == 48 ) && (cp . ByteLength == 2) )
                     {
                     m_cp = cp;
-                    m_dp = (ILcaDataPoint) (m_cp . GetDataPoint(0, 0));
+                    m_dp = m_cp.GetDataPoint(0, 0);
                     break;
                     }
                 }
@@ -287,17 +287,17 @@ namespace ZalroLix . DevicePlugIn
 
         public SCPTclOffDelay(LcaSystem system, ILcaLonMarkObject obj , string nv_name)
             {
-            m_err = (LcaError) system.LastError;
+            m_err = system.LastError;
 
-            ILcaNetworkVariable nv = (ILcaNetworkVariable) ((ILcaNetworkVariables) obj . NetworkVariables).ItemByProgrammaticName( nv_name );
+            ILcaNetworkVariable nv = obj.NetworkVariables.ItemByProgrammaticName(nv_name);
 
-            for (int i = 1 ; i <= (( ILcaConfigProperties) nv . ConfigProperties).Count ; i ++)
+            for (int i = 1; i <= nv.ConfigProperties.Count; i++)
                 {
-                ILcaConfigProperty cp = (ILcaConfigProperty) ((ILcaConfigProperties) nv . ConfigProperties) [ i ];
+                ILcaConfigProperty cp = nv.ConfigProperties[i];
                 if ( (cp . TypeIndex == 85 ) && (cp .ByteLength == 2) )
                     {
                     m_cp = cp;
-                    m_dp = (ILcaDataPoint) (m_cp . GetDataPoint(0, 0));
+                    m_dp = m_cp.GetDataPoint(0, 0);
                     break;
                     }
                 }

@@ -141,7 +141,7 @@ namespace ZalroLix.DevicePlugIn
             m_SwitchOnWhenOccupied = System.Convert.ToBoolean((byte)tempVal.GetValue(19));
             m_SwitchOffWhenUnoccupied = System.Convert.ToBoolean((byte)tempVal.GetValue(20));
             m_RestoreStateAfterOverride = System.Convert.ToBoolean((byte)tempVal.GetValue(21));
-            m_InsideWorkTime.DimmerState.Value = System.Convert.ToDecimal(tempVal.GetValue(22)) / (decimal) 2;
+            m_InsideWorkTime.DimmerState.Value = System.Convert.ToDecimal(tempVal.GetValue(22)) / 2;
             m_InsideWorkTime.DimmerState.State = (byte)tempVal.GetValue(23);
             m_InsideWorkTime.DisableSettingCmd = System.Convert.ToBoolean((byte)tempVal.GetValue(24));
             m_InsideWorkTime.DisableToggleCmd = System.Convert.ToBoolean((byte)tempVal.GetValue(25));
@@ -150,7 +150,7 @@ namespace ZalroLix.DevicePlugIn
             m_InsideWorkTime.DisableScene = System.Convert.ToBoolean((byte)tempVal.GetValue(28));
             m_InsideWorkTime.DisableMsg = System.Convert.ToBoolean((byte)tempVal.GetValue(29));
             m_InsideWorkTime.DisableAutoOffDelay = System.Convert.ToBoolean((byte)tempVal.GetValue(30));
-            m_OutsideWorkTime.DimmerState.Value = System.Convert.ToDecimal(tempVal.GetValue(31)) / (decimal) 2;
+            m_OutsideWorkTime.DimmerState.Value = System.Convert.ToDecimal(tempVal.GetValue(31)) / 2;
             m_OutsideWorkTime.DimmerState.State = (byte)tempVal.GetValue(32);
             m_OutsideWorkTime.DisableSettingCmd = System.Convert.ToBoolean((byte)tempVal.GetValue(33));
             m_OutsideWorkTime.DisableToggleCmd = System.Convert.ToBoolean((byte)tempVal.GetValue(34));
@@ -160,8 +160,8 @@ namespace ZalroLix.DevicePlugIn
             m_OutsideWorkTime.DisableMsg = System.Convert.ToBoolean((byte)tempVal.GetValue(38));
             m_OutsideWorkTime.DisableAutoOffDelay = System.Convert.ToBoolean((byte)tempVal.GetValue(39));
             m_SwitchOnMode = (byte)tempVal.GetValue(40);
-            m_SwitchOnLevelInsideWT = System.Convert.ToDecimal(tempVal.GetValue(41)) / (decimal) 2;
-            m_SwitchOnLevelOutsideWT = System.Convert.ToDecimal(tempVal.GetValue(42)) / (decimal) 2;
+            m_SwitchOnLevelInsideWT = System.Convert.ToDecimal(tempVal.GetValue(41)) / 2;
+            m_SwitchOnLevelOutsideWT = System.Convert.ToDecimal(tempVal.GetValue(42)) / 2;
             m_DimmingOptions.ReverseDimming = System.Convert.ToBoolean((byte)tempVal.GetValue(43) & 0x80);
             m_DimmingOptions.AutoDimmingUp = System.Convert.ToBoolean((byte)tempVal.GetValue(43) & 0x40);
             m_DimmingOptions.AutoDimmingDown = System.Convert.ToBoolean((byte)tempVal.GetValue(43) & 0x20);
@@ -189,7 +189,7 @@ namespace ZalroLix.DevicePlugIn
             if (m_save)
             {
                 // Allocate 49 bytes of data for the object
-                tempVal = new byte[(int)m_cp.ByteLength];  // Message structure is 49 bytes long
+                tempVal = new byte[m_cp.ByteLength];  // Message structure is 49 bytes long
 
                 // Transfer local storage to message
                 tempVal[0] = m_SettingCmdMask;
@@ -197,7 +197,7 @@ namespace ZalroLix.DevicePlugIn
                 tempVal[2] = m_UpOnCmdMask;
                 tempVal[3] = m_DownOffCmdMask;
                 tempVal[4] = (byte)(m_DefaultDimmerState.Value * 2);
-                tempVal[5] = (byte)m_DefaultDimmerState.State;
+                tempVal[5] = m_DefaultDimmerState.State;
                 tempVal[6] = (byte)(m_MinVoltLevel * 100 / 256);
                 tempVal[7] = (byte)(m_MinVoltLevel * 100 % 256);
                 tempVal[8] = (byte)(m_MaxVoltLevel * 100 / 256);
@@ -214,7 +214,7 @@ namespace ZalroLix.DevicePlugIn
                 tempVal[19] = System.Convert.ToByte(m_SwitchOffWhenUnoccupied);
                 tempVal[20] = System.Convert.ToByte(m_RestoreStateAfterOverride);
                 tempVal[21] = (byte)(m_InsideWorkTime.DimmerState.Value * 2);
-                tempVal[22] = (byte)m_InsideWorkTime.DimmerState.State;
+                tempVal[22] = m_InsideWorkTime.DimmerState.State;
                 tempVal[23] = System.Convert.ToByte(m_InsideWorkTime.DisableSettingCmd);
                 tempVal[24] = System.Convert.ToByte(m_InsideWorkTime.DisableToggleCmd);
                 tempVal[25] = System.Convert.ToByte(m_InsideWorkTime.DisableUpOnCmd);
@@ -223,7 +223,7 @@ namespace ZalroLix.DevicePlugIn
                 tempVal[28] = System.Convert.ToByte(m_InsideWorkTime.DisableMsg);
                 tempVal[29] = System.Convert.ToByte(m_InsideWorkTime.DisableAutoOffDelay);
                 tempVal[30] = (byte)(m_OutsideWorkTime.DimmerState.Value * 2);
-                tempVal[31] = (byte)m_OutsideWorkTime.DimmerState.State;
+                tempVal[31] = m_OutsideWorkTime.DimmerState.State;
                 tempVal[32] = System.Convert.ToByte(m_OutsideWorkTime.DisableSettingCmd);
                 tempVal[33] = System.Convert.ToByte(m_OutsideWorkTime.DisableToggleCmd);
                 tempVal[34] = System.Convert.ToByte(m_OutsideWorkTime.DisableUpOnCmd);
@@ -384,7 +384,7 @@ namespace ZalroLix.DevicePlugIn
                 {
                     if (value > 10) // MinVoltLevel max value is 10V
                     {
-                        m_MinVoltLevel = (decimal) 10;
+                        m_MinVoltLevel = 10;
                     }
                     else if (value < 0) // MinVoltLevel min value is 0V
                     {
@@ -413,11 +413,11 @@ namespace ZalroLix.DevicePlugIn
             {
                 if (m_MaxVoltLevel != value)
                 {
-                    if (value > (decimal)10) // MaxVoltLevel Max = 10V
+                    if (value > 10) // MaxVoltLevel Max = 10V
                     {
-                        m_MaxVoltLevel = (decimal)10;
+                        m_MaxVoltLevel = 10;
                     }
-                    else if (value < (decimal)0) // MaxVoltLevel Min = 0V
+                    else if (value < 0) // MaxVoltLevel Min = 0V
                     {
                         m_MaxVoltLevel = 0;
                     }
@@ -448,7 +448,7 @@ namespace ZalroLix.DevicePlugIn
                     {
                         m_DimmingTime = (decimal) 6553.5;
                     }
-                    else if (value < (decimal) 0) // DimmingTime Min = 0s
+                    else if (value < 0) // DimmingTime Min = 0s
                     {
                         m_DimmingTime = 0;
                     }
@@ -479,7 +479,7 @@ namespace ZalroLix.DevicePlugIn
                     {
                         m_SoftOnOffTime = (decimal) 6553.5;
                     }
-                    else if (value < (decimal) 0) // SoftOn/SoftOff Min = 0s
+                    else if (value < 0) // SoftOn/SoftOff Min = 0s
                     {
                         m_SoftOnOffTime = 0;
                     }
@@ -510,7 +510,7 @@ namespace ZalroLix.DevicePlugIn
                     {
                         m_OnOffCmdMaxTime = (decimal) 6553.5;
                     }
-                    else if (value < (decimal) 0) // OnOffCmdMaxTime Min = 0s
+                    else if (value < 0) // OnOffCmdMaxTime Min = 0s
                     {
                         m_OnOffCmdMaxTime = 0 ;
                     }
@@ -541,7 +541,7 @@ namespace ZalroLix.DevicePlugIn
                     {
                         m_AutoOffDelay = (decimal) 6553.5;
                     }
-                    else if (value < (decimal) 0) // AutoOffDelay Min = 0s
+                    else if (value < 0) // AutoOffDelay Min = 0s
                     {
                         m_AutoOffDelay = 0;
                     }

@@ -43,16 +43,16 @@ namespace ZalroLix.DevicePlugIn
 		/// <param name="obj">The LonMark object with the configuration property.</param>
 		public UCPTdimmerLux(LcaSystem system, ILcaLonMarkObject obj)
 		{	
-			m_err = (LcaError)system.LastError;
+			m_err = system.LastError;
 
 			for (int i = 1; i <= obj.ConfigProperties.Count; i++)
 			{
-				ILcaConfigProperty cp = (ILcaConfigProperty)obj.ConfigProperties[i];
+				ILcaConfigProperty cp = obj.ConfigProperties[i];
 				
 				if (cp.TypeIndex == 9 && cp.ByteLength == 23)
 				{
 					m_cp = cp;
-					m_dp = (ILcaDataPoint)m_cp.GetDataPoint(0, 0);
+					m_dp = m_cp.GetDataPoint(0, 0);
 
 					break;
 				}

@@ -75,7 +75,7 @@ namespace ZalroLix.DevicePlugIn
                 tempVal = new byte[1];  // Structure is 1 byte long
 
                 // Transfer local storage to config property
-                tempVal[0] = (byte)m_DimmerMode;
+                tempVal[0] = m_DimmerMode;
 
                 try
                 {

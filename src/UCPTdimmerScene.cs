@@ -111,7 +111,7 @@ namespace ZalroLix.DevicePlugIn
 
             if (m_save)
             {
-                tempVal = new byte[(int)m_cp.ByteLength];  // Message structure is 32 bytes long
+                tempVal = new byte[m_cp.ByteLength];  // Message structure is 32 bytes long
 
                 // Transfer local storage to message
                 for (int i = 0; i < NUM_SCENE; i++)

@@ -33,16 +33,16 @@ namespace ZalroLix.DevicePlugIn
 
         public UCPTdoCommand(LcaSystem system, ILcaLonMarkObject obj)
         {
-            m_err = (LcaError)system.LastError;
+            m_err = system.LastError;
 
             for (int idx = 1; idx <= obj.ConfigProperties.Count; idx++)
             {
-                ILcaConfigProperty cp = (ILcaConfigProperty)obj.ConfigProperties[idx];
+                ILcaConfigProperty cp = obj.ConfigProperties[idx];
                 if (cp.TypeIndex == 5
                     && cp.ByteLength == 19)
                 {
                     m_cp = cp;
-                    m_dp = (ILcaDataPoint)m_cp.GetDataPoint(0, 0);
+                    m_dp = m_cp.GetDataPoint(0, 0);
                     break;
                 }
             }
@@ -53,22 +53,22 @@ namespace ZalroLix.DevicePlugIn
         {
             // Load data into local variables 
             Array v = (Array)m_dp.RawValue;
-            m_ToggleCmd.Edge = (byte)((Array)v).GetValue(1);
-            m_ToggleCmd.Filter = (decimal)(256 * (byte)((Array)v).GetValue(2) + (byte)((Array)v).GetValue(3)) / 10;
-            m_ToggleCmd.OutputMask = (byte)((Array)v).GetValue(4);
-            m_ToggleCmd.SyncOutputs = Convert.ToBoolean(((Array)v).GetValue(5));
-            m_ToggleCmd.DisableInsideWT = Convert.ToBoolean(((Array)v).GetValue(6));
-            m_ToggleCmd.DisableOutsideWT = Convert.ToBoolean(((Array)v).GetValue(7));
-            m_OnCmd.Edge = (byte)((Array)v).GetValue(8);
-            m_OnCmd.Filter = (decimal)(256 * (byte)((Array)v).GetValue(9) + (byte)((Array)v).GetValue(10)) / 10;
-            m_OnCmd.OutputMask = (byte)((Array)v).GetValue(11);
-            m_OnCmd.DisableInsideWT = Convert.ToBoolean(((Array)v).GetValue(12));
-            m_OnCmd.DisableOutsideWT= Convert.ToBoolean(((Array)v).GetValue(13));
-            m_OffCmd.Edge = (byte)((Array)v).GetValue(14);
-            m_OffCmd.Filter = (decimal)(256 * (byte)((Array)v).GetValue(15) + (byte)((Array)v).GetValue(16)) / 10;
-            m_OffCmd.OutputMask = (byte)((Array)v).GetValue(17);
-            m_OffCmd.DisableInsideWT = Convert.ToBoolean(((Array)v).GetValue(18));
-            m_OffCmd.DisableOutsideWT = Convert.ToBoolean(((Array)v).GetValue(19));
+            m_ToggleCmd.Edge = (byte)v.GetValue(1);
+            m_ToggleCmd.Filter = (decimal)(256 * (byte)v.GetValue(2) + (byte)v.GetValue(3)) / 10;
+            m_ToggleCmd.OutputMask = (byte)v.GetValue(4);
+            m_ToggleCmd.SyncOutputs = Convert.ToBoolean(v.GetValue(5));
+            m_ToggleCmd.DisableInsideWT = Convert.ToBoolean(v.GetValue(6));
+            m_ToggleCmd.DisableOutsideWT = Convert.ToBoolean(v.GetValue(7));
+            m_OnCmd.Edge = (byte)v.GetValue(8);
+            m_OnCmd.Filter = (decimal)(256 * (byte)v.GetValue(9) + (byte)v.GetValue(10)) / 10;
+            m_OnCmd.OutputMask = (byte)v.GetValue(11);
+            m_OnCmd.DisableInsideWT = Convert.ToBoolean(v.GetValue(12));
+            m_OnCmd.DisableOutsideWT= Convert.ToBoolean(v.GetValue(13));
+            m_OffCmd.Edge = (byte)v.GetValue(14);
+            m_OffCmd.Filter = (decimal)(256 * (byte)v.GetValue(15) + (byte)v.GetValue(16)) / 10;
+            m_OffCmd.OutputMask = (byte)v.GetValue(17);
+            m_OffCmd.DisableInsideWT = Convert.ToBoolean(v.GetValue(18));
+            m_OffCmd.DisableOutsideWT = Convert.ToBoolean(v.GetValue(19));
 
             m_save = false;
         }

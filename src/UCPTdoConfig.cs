@@ -44,16 +44,16 @@ namespace ZalroLix.DevicePlugIn
 
         public UCPTdoConfig(LcaSystem system, ILcaLonMarkObject obj)
         {
-            m_err = (LcaError)system.LastError;
+            m_err = system.LastError;
 
             for (int idx = 1; idx <= obj.ConfigProperties.Count; idx++)
             {
-                ILcaConfigProperty cp = (ILcaConfigProperty)obj.ConfigProperties[idx];
+                ILcaConfigProperty cp = obj.ConfigProperties[idx];
                 if (cp.TypeIndex == 6
                     && cp.ByteLength == 42)
                 {
                     m_cp = cp;
-                    m_dp = (ILcaDataPoint)m_cp.GetDataPoint(0, 0);
+                    m_dp = m_cp.GetDataPoint(0, 0);
                     break;
                 }
             }
@@ -64,37 +64,37 @@ namespace ZalroLix.DevicePlugIn
         {
             // Load data into local variables 
             Array v = (Array)m_dp.RawValue;
-            m_OutputType = (byte)((Array)v).GetValue(1);
-            m_DefaultState = (byte)((Array)v).GetValue(2);
-            m_Logic.Function = (byte)((Array)v).GetValue(3);
-            m_Logic.NviSetStateMask = (byte)((Array)v).GetValue(4);
-            m_Logic.NviLogicMask = (byte)((Array)v).GetValue(5);
-            m_Logic.InvertNviSetState = (byte)((Array)v).GetValue(6);
-            m_Logic.InvertNviLogic = (byte)((Array)v).GetValue(7);
-            m_OnDelay = (decimal)((256 * (byte)((Array)v).GetValue(8)) + (byte)((Array)v).GetValue(9)) / 10;
-            m_OffDelay = (decimal)((256 * (byte)((Array)v).GetValue(10)) + (byte)((Array)v).GetValue(11)) / 10;
-            m_AutoOnDelay = (decimal)((256 * (byte)((Array)v).GetValue(12)) + (byte)((Array)v).GetValue(13)) / 10;
-            m_AutoOffDelay = (decimal)((256 * (byte)((Array)v).GetValue(14)) + (byte)((Array)v).GetValue(15)) / 10;
-            m_RestoreStateAfterOverride = Convert.ToBoolean(((Array)v).GetValue(16));
-            m_InsideWorkTime.OutputState = (byte)((Array)v).GetValue(17);
-            m_InsideWorkTime.DisableLogic = Convert.ToBoolean(((Array)v).GetValue(18));
-            m_InsideWorkTime.DisableScene = Convert.ToBoolean(((Array)v).GetValue(19));
-            m_InsideWorkTime.DisableMsg = Convert.ToBoolean(((Array)v).GetValue(20));
-            m_InsideWorkTime.DisableOnDelay = Convert.ToBoolean(((Array)v).GetValue(21));
-            m_InsideWorkTime.DisableOffDelay = Convert.ToBoolean(((Array)v).GetValue(22));
-            m_InsideWorkTime.DisableAutoOnDelay = Convert.ToBoolean(((Array)v).GetValue(23));
-            m_InsideWorkTime.DisableAutoOffDelay = Convert.ToBoolean(((Array)v).GetValue(24));
-            m_OutsideWorkTime.OutputState = (byte)((Array)v).GetValue(25);
-            m_OutsideWorkTime.DisableLogic = Convert.ToBoolean(((Array)v).GetValue(26));
-            m_OutsideWorkTime.DisableScene = Convert.ToBoolean(((Array)v).GetValue(27));
-            m_OutsideWorkTime.DisableMsg = Convert.ToBoolean(((Array)v).GetValue(28));
-            m_OutsideWorkTime.DisableOnDelay = Convert.ToBoolean(((Array)v).GetValue(29));
-            m_OutsideWorkTime.DisableOffDelay = Convert.ToBoolean(((Array)v).GetValue(30));
-            m_OutsideWorkTime.DisableAutoOnDelay = Convert.ToBoolean(((Array)v).GetValue(31));
-            m_OutsideWorkTime.DisableAutoOffDelay = Convert.ToBoolean(((Array)v).GetValue(32));
+            m_OutputType = (byte)v.GetValue(1);
+            m_DefaultState = (byte)v.GetValue(2);
+            m_Logic.Function = (byte)v.GetValue(3);
+            m_Logic.NviSetStateMask = (byte)v.GetValue(4);
+            m_Logic.NviLogicMask = (byte)v.GetValue(5);
+            m_Logic.InvertNviSetState = (byte)v.GetValue(6);
+            m_Logic.InvertNviLogic = (byte)v.GetValue(7);
+            m_OnDelay = (decimal)((256 * (byte)v.GetValue(8)) + (byte)v.GetValue(9)) / 10;
+            m_OffDelay = (decimal)((256 * (byte)v.GetValue(10)) + (byte)v.GetValue(11)) / 10;
+            m_AutoOnDelay = (decimal)((256 * (byte)v.GetValue(12)) + (byte)v.GetValue(13)) / 10;
+            m_AutoOffDelay = (decimal)((256 * (byte)v.GetValue(14)) + (byte)v.GetValue(15)) / 10;
+            m_RestoreStateAfterOverride = Convert.ToBoolean(v.GetValue(16));
+            m_InsideWorkTime.OutputState = (byte)v.GetValue(17);
+            m_InsideWorkTime.DisableLogic = Convert.ToBoolean(v.GetValue(18));
+            m_InsideWorkTime.DisableScene = Convert.ToBoolean(v.GetValue(19));
+            m_InsideWorkTime.DisableMsg = Convert.ToBoolean(v.GetValue(20));
+            m_InsideWorkTime.DisableOnDelay = Convert.ToBoolean(v.GetValue(21));
+            m_InsideWorkTime.DisableOffDelay = Convert.ToBoolean(v.GetValue(22));
+            m_InsideWorkTime.DisableAutoOnDelay = Convert.ToBoolean(v.GetValue(23));
+            m_InsideWorkTime.DisableAutoOffDelay = Convert.ToBoolean(v.GetValue(24));
+            m_OutsideWorkTime.OutputState = (byte)v.GetValue(25);
+            m_OutsideWorkTime.DisableLogic = Convert.ToBoolean(v.GetValue(26));
+            m_OutsideWorkTime.DisableScene = Convert.ToBoolean(v.GetValue(27));
+            m_OutsideWorkTime.DisableMsg = Convert.ToBoolean(v.GetValue(28));
+            m_OutsideWorkTime.DisableOnDelay = Convert.ToBoolean(v.GetValue(29));
+            m_OutsideWorkTime.DisableOffDelay = Convert.ToBoolean(v.GetValue(30));
+            m_OutsideWorkTime.DisableAutoOnDelay = Convert.ToBoolean(v.GetValue(31));
+            m_OutsideWorkTime.DisableAutoOffDelay = Convert.ToBoolean(v.GetValue(32));
             for (int i = 0; i < NUM_RFU; i++)
             {
-                m_RFU[i] = (byte)((Array)v).GetValue(33 + i);
+                m_RFU[i] = (byte)v.GetValue(33 + i);
             }
 
             m_save = false;

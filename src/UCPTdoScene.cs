@@ -26,16 +26,16 @@ namespace ZalroLix.DevicePlugIn
 
         public UCPTdoScene(LcaSystem system, ILcaLonMarkObject obj)
         {
-            m_err = (LcaError)system.LastError;
+            m_err = system.LastError;
 
             for (int idx = 1; idx <= obj.ConfigProperties.Count; idx++)
             {
-                ILcaConfigProperty cp = (ILcaConfigProperty)obj.ConfigProperties[idx];
+                ILcaConfigProperty cp = obj.ConfigProperties[idx];
                 if (cp.TypeIndex == 7
                     && cp.ByteLength == 32)
                 {
                     m_cp = cp;
-                    m_dp = (ILcaDataPoint)m_cp.GetDataPoint(0, 0);
+                    m_dp = m_cp.GetDataPoint(0, 0);
                     break;
                 }
             }
@@ -49,10 +49,10 @@ namespace ZalroLix.DevicePlugIn
             Array v = (Array)m_dp.RawValue;
             for (int i = 0; i < NUM_SCENE; i++)
             {
-                m_Scene[i].SceneNr = (byte)((Array)v).GetValue((4 * i) + 1);
-                m_Scene[i].LearnEnabled = Convert.ToBoolean(((Array)v).GetValue((4 * i) + 2));
-                m_Scene[i].OutputState.Value = (Convert.ToDecimal(((Array)v).GetValue((4 * i) + 3))) / (decimal)2;
-                m_Scene[i].OutputState.State = (byte)((Array)v).GetValue((4 * i) + 4);
+                m_Scene[i].SceneNr = (byte)v.GetValue((4 * i) + 1);
+                m_Scene[i].LearnEnabled = Convert.ToBoolean(v.GetValue((4 * i) + 2));
+                m_Scene[i].OutputState.Value = (Convert.ToDecimal(v.GetValue((4 * i) + 3))) / 2;
+                m_Scene[i].OutputState.State = (byte)v.GetValue((4 * i) + 4);
             }
             m_save = false;
         }

@@ -55,16 +55,16 @@ namespace ZalroLix.DevicePlugIn
 		/// <param name="obj">The LonMark object with the configuration property.</param>
 		public UCPTlogic(LcaSystem system, ILcaLonMarkObject obj)
 		{	
-			m_err = (LcaError)system.LastError;
+			m_err = system.LastError;
 
 			for (int i = 1; i <= obj.ConfigProperties.Count; i++)
 			{
-				ILcaConfigProperty cp = (ILcaConfigProperty)obj.ConfigProperties[i];
+				ILcaConfigProperty cp = obj.ConfigProperties[i];
 				
 				if (cp.TypeIndex == 8 && cp.ByteLength == 31)
 				{
 					m_cp = cp;
-					m_dp = (ILcaDataPoint)m_cp.GetDataPoint(0, 0);
+					m_dp = m_cp.GetDataPoint(0, 0);
 
 					break;
 				}

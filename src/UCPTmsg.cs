@@ -109,7 +109,7 @@ namespace ZalroLix.DevicePlugIn
 
             if (m_save)
             {
-                tempVal = new byte[(int)m_cp.ByteLength];  // Message structure is 16 bytes long
+                tempVal = new byte[m_cp.ByteLength];  // Message structure is 16 bytes long
 
                 // Transfer local storage to message
                 tempVal[0] = m_MsgCode;

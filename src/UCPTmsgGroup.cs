@@ -26,7 +26,7 @@ namespace ZalroLix.DevicePlugIn
                     break;
                 }
             }
-            m_Group = new byte[4];
+            m_Group = new byte[NUM_GROUP];
 
             Load();
         }

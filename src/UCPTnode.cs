@@ -36,7 +36,7 @@ namespace ZalroLix.DevicePlugIn
                     break;
                 }
             }
-            m_RFU = new byte[6];
+            m_RFU = new byte[NUM_RFU];
 
             Load();
         }

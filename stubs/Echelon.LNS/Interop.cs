@@ -16,12 +16,6 @@ namespace Echelon.LNS.Interop
 {
     public enum ConstMgmtModes { lcaMgmtModePropagateConfigUpdates, lcaMgmtModeDeferConfigUpdates }
 
-    /// <summary>Codes passed with the status messages.</summary>
-    public static class LcaMessage
-    {
-        public const int LCA_MSG_INFO = 0;
-    }
-
     public class LcaError
     {
         public int Number { get; internal set; }
@@ -491,12 +485,7 @@ namespace Echelon.LNS.Interop
         }
     }
 
-    public interface ILcaNetworkVariables
-    {
-        LcaNetworkVariable ItemByProgrammaticName(string name);
-    }
-
-    public class LcaNetworkVariables : LcaCollection<LcaNetworkVariable>, ILcaNetworkVariables
+    public class LcaNetworkVariables : LcaCollection<LcaNetworkVariable>
     {
         internal LcaNetworkVariables(LcaObjectServerClass server, XElement element) : base(server, element, "NetworkVariable") { }
 
@@ -526,13 +515,7 @@ namespace Echelon.LNS.Interop
         }
     }
 
-    public interface ILcaConfigProperties
-    {
-        int Count { get; }
-        LcaConfigProperty this[int index] { get; }
-    }
-
-    public class LcaConfigProperties : LcaCollection<LcaConfigProperty>, ILcaConfigProperties
+    public class LcaConfigProperties : LcaCollection<LcaConfigProperty>
     {
         internal LcaConfigProperties(LcaObjectServerClass server, XElement element) : base(server, element, "ConfigProperty") { }
 
