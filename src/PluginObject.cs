@@ -8,8 +8,8 @@ using System.Drawing;
 using DRF = LCADRF32Lib;
 using Microsoft.Win32;
 
-using LNSAPPLib = Echelon.LNS.Interop;
-using LNSPLUGINGMLib = Echelon.LNS.Plugin;
+using Echelon.LNS.Interop;
+using Echelon.LNS.Plugin;
 
 namespace ZalroLix.DevicePlugIn
 {
@@ -20,7 +20,7 @@ namespace ZalroLix.DevicePlugIn
 	[ComVisible(true)]
 	[ClassInterface( ClassInterfaceType.None )]
 	[ProgId("ZalroLix.DevicePlugIn")]
-	public class PluginObject : LNSPLUGINGMLib.PluginObjectBase
+	public class PluginObject : PluginObjectBase
 	{
         #region Private Member Constants
 
@@ -80,38 +80,38 @@ namespace ZalroLix.DevicePlugIn
         /// <summary>
         /// PlugIn Information
         /// </summary>
-        private static readonly LNSPLUGINGMLib.PluginInfo _PluginInfo = new LNSPLUGINGMLib.PluginInfo(
+        private static readonly PluginInfo _PluginInfo = new PluginInfo(
             PLUGIN_REGISTRY_NAME,
             PLUGIN_DESC,
             LCA_MIN_VER,
             "Brightline Systems",
             PLUGIN_NAME,
-            LNSPLUGINGMLib.ComponentAppScope.Shared,
+            ComponentAppScope.Shared,
  			Assembly.GetExecutingAssembly().GetName().Version.ToString(3),
-            LNSPLUGINGMLib.Feature.Available,
-            LNSPLUGINGMLib.Feature.Available,
-            LNSPLUGINGMLib.Feature.NotAvailable);
+            Feature.Available,
+            Feature.Available,
+            Feature.NotAvailable);
 
         /// <summary>
         /// PlugIn commands supported
         /// </summary>
-        static readonly LNSPLUGINGMLib.PluginCommand[] _PluginCommands = {
-            new LNSPLUGINGMLib.PluginCommand(
+        static readonly PluginCommand[] _PluginCommands = {
+            new PluginCommand(
             "Configure Device",
             "Configure the selected device",
-            LNSPLUGINGMLib.EnumCommandIds.CommandCfgDevice,
-            LNSPLUGINGMLib.EnumClassIds.DeviceClass,
+            EnumCommandIds.CommandCfgDevice,
+            EnumClassIds.DeviceClass,
             false,
-            LNSPLUGINGMLib.ComponentAppScope.DeviceTemplateOnly,
+            ComponentAppScope.DeviceTemplateOnly,
             TEMPLATE_PROGID,
             TEMPLATE_NAME),
-            new LNSPLUGINGMLib.PluginCommand(
+            new PluginCommand(
             "Configure Object",
             "Configure the selected Object",
-            LNSPLUGINGMLib.EnumCommandIds.CommandCfgDevice,
-            LNSPLUGINGMLib.EnumClassIds.LonMarkObjectClass, 
+            EnumCommandIds.CommandCfgDevice,
+            EnumClassIds.LonMarkObjectClass, 
             false,
-            LNSPLUGINGMLib.ComponentAppScope.DeviceTemplateOnly,
+            ComponentAppScope.DeviceTemplateOnly,
             TEMPLATE_PROGID,
             TEMPLATE_NAME)
         };
@@ -119,7 +119,7 @@ namespace ZalroLix.DevicePlugIn
         /// <summary>
         /// Plugin main form
         /// </summary>
-        static LNSPLUGINGMLib.PluginFormBase m_MainForm = null;
+        static PluginFormBase m_MainForm = null;
 
         #endregion
 
@@ -128,7 +128,7 @@ namespace ZalroLix.DevicePlugIn
         /// <summary>
         /// Required plugin information
         /// </summary>
-        public static LNSPLUGINGMLib.PluginInfo PluginInfo
+        public static PluginInfo PluginInfo
         {
             get{ return( _PluginInfo ); }
         }
@@ -144,7 +144,7 @@ namespace ZalroLix.DevicePlugIn
         /// <summary>
         /// View of the plugin commands supported
         /// </summary>
-        public override LNSPLUGINGMLib.PluginCommand[] PluginCommands
+        public override PluginCommand[] PluginCommands
         {
             get{ return( _PluginCommands ); }
         }
@@ -152,7 +152,7 @@ namespace ZalroLix.DevicePlugIn
         /// <summary>
         /// Plugin main form
         /// </summary>
-        public static LNSPLUGINGMLib.PluginFormBase MainForm
+        public static PluginFormBase MainForm
         {
             get{ return( m_MainForm ); }
         }
@@ -162,12 +162,12 @@ namespace ZalroLix.DevicePlugIn
         /// </summary>
         public PluginObject() : base()
 		{
-            ZalroLix.DevicePlugIn.Properties.Settings dbgSettings = new ZalroLix.DevicePlugIn.Properties.Settings();
+            ZalroLix.DevicePlugIn.Properties.Settings settings = new ZalroLix.DevicePlugIn.Properties.Settings();
             //
             //Plugin Language
             //
             PluginCulture.Initialize();
-            PluginCulture.SetLanguage(dbgSettings.Language);
+            PluginCulture.SetLanguage(settings.Language);
 
             //
             // Initialize the form.
@@ -199,9 +199,9 @@ namespace ZalroLix.DevicePlugIn
         {
             if(base.PluginForm!= null)
             {
-                foreach( LNSPLUGINGMLib.PluginAction Action in base.PluginForm.Plugin.Actions )
+                foreach( PluginAction Action in base.PluginForm.Plugin.Actions )
                 {
-                    if(Action.CommandId == LNSPLUGINGMLib.EnumCommandIds.CommandCfgDevice)
+                    if(Action.CommandId == EnumCommandIds.CommandCfgDevice)
                     {
                         ((MainForm)m_MainForm).LoadPlugin(Action.LcaObject, base.Lca.System);                          
                     }
@@ -217,7 +217,7 @@ namespace ZalroLix.DevicePlugIn
             get{ return base.NetworkInterfaceName;}
             set
             {
-                if(!((LNSAPPLib.ILcaSystem)base.Lca.System).IsOpen && !((LNSAPPLib.ILcaNetwork)base.Lca.Network).IsOpen)
+                if(!base.Lca.System.IsOpen && !base.Lca.Network.IsOpen)
                 {                                                                
                     base.NetworkInterfaceName = value;
                 }
@@ -242,7 +242,7 @@ namespace ZalroLix.DevicePlugIn
         [ComRegisterFunction]
         public static void RegisterClass( System.Type tClass )
         {
-            LNSPLUGINGMLib.PluginObjectBase.RegisterClass( tClass );
+            PluginObjectBase.RegisterClass( tClass );
             RegisterResourceFiles();
         }
 
@@ -256,7 +256,7 @@ namespace ZalroLix.DevicePlugIn
         [ComUnregisterFunction]
         public static void UnregisterClass( System.Type tClass )
         {
-            LNSPLUGINGMLib.PluginObjectBase.UnregisterClass( tClass );
+            PluginObjectBase.UnregisterClass( tClass );
         }
         #endregion
 
@@ -267,16 +267,16 @@ namespace ZalroLix.DevicePlugIn
         /// <remarks>
         /// This function handles the component App unregistration  
         /// </remarks>
-        protected override LNSAPPLib.LcaComponentApps PreUnregisterPluginCommand(LNSPLUGINGMLib.PluginCommand command)
+        protected override LcaComponentApps PreUnregisterPluginCommand(PluginCommand command)
         {
             try
             {
-                if (command.ComponentClassId == LNSPLUGINGMLib.EnumClassIds.DeviceClass)
+                if (command.ComponentClassId == EnumClassIds.DeviceClass)
                 {
-                    UnregisterComponentApps(((LNSAPPLib.ILcaSystem)Lca.System).TemplateLibrary.DeviceTemplates);
+                    UnregisterComponentApps(Lca.System.TemplateLibrary.DeviceTemplates);
                 }
             }
-            catch (LNSPLUGINGMLib.PluginException e)
+            catch (PluginException e)
             {
                 System.Windows.Forms.MessageBox.Show(PluginCulture.GetString("Msg.PluginUninstallError", "Errore durante la disinstallazione del PlugIn.\n") + e.Message,
                     PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"),
@@ -292,9 +292,9 @@ namespace ZalroLix.DevicePlugIn
         /// <remarks>
         /// This function handles the component App registration  
         /// </remarks>
-        protected override LNSAPPLib.LcaComponentApps PreRegisterPluginCommand( LNSPLUGINGMLib.PluginCommand command )
+        protected override LcaComponentApps PreRegisterPluginCommand( PluginCommand command )
         {
-            if( command.ComponentClassId == LNSPLUGINGMLib.EnumClassIds.DeviceClass )
+            if( command.ComponentClassId == EnumClassIds.DeviceClass )
             {
                 RegisterComponentApps();
             }
@@ -364,7 +364,7 @@ namespace ZalroLix.DevicePlugIn
             FProgress fp = new FProgress();
 
             //No remote mode allowed for plugin commands
-            if (((LNSAPPLib.LcaObjectServerClass)base.Lca).RemoteFlag)
+            if (base.Lca.RemoteFlag)
             {
                 MessageBox.Show(PluginCulture.GetString("Msg.RemoteModeNotAllowed", "Operazione non supportata in Remote Mode !"),
                     PluginCulture.GetString("Msg.Information", "Informazione"),
@@ -380,10 +380,10 @@ namespace ZalroLix.DevicePlugIn
                 fp.UpdateAction(PluginCulture.GetString("Msg.PluginInstall", "Installazione Plugin ..."));
                 Cursor.Current = Cursors.WaitCursor;
 
-                LNSAPPLib.ILcaDeviceTemplates colTemplates = ((LNSAPPLib.ILcaSystem)Lca.System).TemplateLibrary.DeviceTemplates;
+                ILcaDeviceTemplates colTemplates = Lca.System.TemplateLibrary.DeviceTemplates;
                 fp.UpdateProgress(10);
 
-                LNSAPPLib.ILcaDeviceTemplate colTemplate = null;
+                ILcaDeviceTemplate colTemplate = null;
                 try
                 {
                     colTemplate = colTemplates.ItemByProgramId(TEMPLATE_PROGID);
@@ -431,7 +431,7 @@ namespace ZalroLix.DevicePlugIn
                         }
                     }
 
-                    LNSAPPLib.ILcaComponentApps apps = colTemplate.ComponentApps;
+                    ILcaComponentApps apps = colTemplate.ComponentApps;
                     for (int i = 1; i <= apps.Count; i++)
                     {
                         if (apps[i].CommandId == (int)_PluginCommands[0].CommandId &&
@@ -447,7 +447,7 @@ namespace ZalroLix.DevicePlugIn
                     //current device template
                     if (!SupportsCommand)
                     {
-                        LNSAPPLib.ILcaComponentApp lcaComponentApp = apps.Add(
+                        ILcaComponentApp lcaComponentApp = apps.Add(
                              _PluginCommands[0].Name,
                              PLUGIN_PROGID,
                              (short)_PluginCommands[0].ComponentClassId);
@@ -460,11 +460,11 @@ namespace ZalroLix.DevicePlugIn
                     fp.UpdateProgress(60);
                     //add the plug-in to every LonMark object supported by the template
                     SupportsCommand = false;
-                    LNSAPPLib.ILcaLonMarkObjects lonmarkObjects = colTemplate.Interface.LonMarkObjects;
+                    ILcaLonMarkObjects lonmarkObjects = colTemplate.Interface.LonMarkObjects;
                     for (int i = 1; i <= lonmarkObjects.Count; i++)
                     {
                         SupportsCommand = false;
-                        LNSAPPLib.ILcaLonMarkObject lonmarkObject = lonmarkObjects[i];
+                        ILcaLonMarkObject lonmarkObject = lonmarkObjects[i];
 
                         //Register all available plugin commands
                         apps = lonmarkObject.ComponentApps;
@@ -483,7 +483,7 @@ namespace ZalroLix.DevicePlugIn
                         //current LonMark object
                         if (!SupportsCommand)
                         {
-                            LNSAPPLib.ILcaComponentApp lcaComponentApp = apps.Add(
+                            ILcaComponentApp lcaComponentApp = apps.Add(
                                  _PluginCommands[1].Name,
                                  PLUGIN_PROGID,
                                  (short)_PluginCommands[1].ComponentClassId);
@@ -523,9 +523,9 @@ namespace ZalroLix.DevicePlugIn
         /// The device template itself is removed when no component app is left on the last
         /// LonMark object and the template has no device instance.
         /// </remarks>
-        private void UnregisterComponentApps(LNSAPPLib.ILcaDeviceTemplates templates)
+        private void UnregisterComponentApps(ILcaDeviceTemplates templates)
         {
-            LNSAPPLib.ILcaDeviceTemplate colDeviceTemplate = null;
+            ILcaDeviceTemplate colDeviceTemplate = null;
             try
             {
                 colDeviceTemplate = templates.ItemByProgramId(TEMPLATE_PROGID);
@@ -538,7 +538,7 @@ namespace ZalroLix.DevicePlugIn
             {
                 if (colDeviceTemplate != null)
                 {
-                    LNSAPPLib.ILcaComponentApps apps = colDeviceTemplate.ComponentApps;
+                    ILcaComponentApps apps = colDeviceTemplate.ComponentApps;
 
                     for (int i = 1; i <= apps.Count; i++)
                     {
@@ -551,10 +551,10 @@ namespace ZalroLix.DevicePlugIn
                         }
                     }
 
-                    LNSAPPLib.ILcaLonMarkObjects lonmarkObjects = colDeviceTemplate.Interface.LonMarkObjects;
+                    ILcaLonMarkObjects lonmarkObjects = colDeviceTemplate.Interface.LonMarkObjects;
                     for (int i = 1; i <= lonmarkObjects.Count; i++)
                     {
-                        LNSAPPLib.ILcaLonMarkObject lonmarkObject = lonmarkObjects[i];
+                        ILcaLonMarkObject lonmarkObject = lonmarkObjects[i];
                         apps = lonmarkObject.ComponentApps;
                         for (int j = 1; j <= apps.Count; j++)
                         {
@@ -575,7 +575,7 @@ namespace ZalroLix.DevicePlugIn
             }
             catch (Exception e)
             {
-                throw new LNSPLUGINGMLib.PluginException(e.Message);
+                throw new PluginException(e.Message);
             }
         }
 
@@ -589,12 +589,12 @@ namespace ZalroLix.DevicePlugIn
         /// </remarks>
         public static void UnregisterComponentAppsFromAllNetworks()
         {
-            LNSAPPLib.LcaObjectServer obj_server = null;
+            LcaObjectServer obj_server = null;
             PluginObject plugin = null;
             FProgress fp = null;
             try
             {
-                obj_server = new LNSAPPLib.LcaObjectServerClass();
+                obj_server = new LcaObjectServerClass();
                 try
                 {
                     plugin = new PluginObject();
@@ -606,23 +606,23 @@ namespace ZalroLix.DevicePlugIn
 
                     obj_server.RemoteFlag = false;
                     obj_server.Open();
-                    LNSAPPLib.ILcaNetworks networks = obj_server.Networks;
+                    ILcaNetworks networks = obj_server.Networks;
                     for (int n = 1; n <= networks.Count; n++)
                     {
                         try
                         {
-                            LNSAPPLib.ILcaNetwork network = networks[n];
+                            ILcaNetwork network = networks[n];
                             string network_name = network.Name; //ci interessa aprire anche quelle chiuse
                             network.Open();
 
-                            LNSAPPLib.ILcaSystems systems = network.Systems;
-                            LNSAPPLib.ILcaSystem system = systems[1];
+                            ILcaSystems systems = network.Systems;
+                            ILcaSystem system = systems[1];
 
                             system.Open();
 
                             plugin.UnregisterComponentApps(system.TemplateLibrary.DeviceTemplates);
 
-                            LNSAPPLib.ILcaComponentApps apps = system.ComponentApps;
+                            ILcaComponentApps apps = system.ComponentApps;
                             for (int i = 1; i <= apps.Count; i++)
                             {
                                 if (apps[i].Name == PluginInfo.PluginName &&
