@@ -157,7 +157,7 @@ namespace ZalroLix.DevicePlugIn
 				init = true;
 
 				Utility.InitComboBoxFunction(cpDOConfig.OutputType, ref cbOutputType);
-                Utility.InitComboBoxFunction(cpDOConfig.DafaultState, ref cbOutputState_Default);
+                Utility.InitComboBoxFunction(cpDOConfig.DefaultState, ref cbOutputState_Default);
 				Utility.InitComboBoxFunction(cpDOConfig.InsideWorkTime.OutputState, ref cbOutputState_InsideWT);
 				Utility.InitComboBoxFunction(cpDOConfig.OutsideWorkTime.OutputState, ref cbOutputState_OutsideWT);
 				cbRestoreOverride.Checked = cpDOConfig.RestoreStateAfterOverride;
@@ -332,17 +332,17 @@ namespace ZalroLix.DevicePlugIn
 		}
 		public bool Save()
 		{
-			bool NodeSave = false;
+			bool retVal = false;
 
-			NodeSave |= cpDOConfig.Save();
-			NodeSave |= cpDOCommand.Save();
-			NodeSave |= cpDOScene.Save();
-			NodeSave |= cpMsgGroup.Save();
-			NodeSave |= cpMaxSendTime.Save();
-			NodeSave |= cpMaxRcvTime.Save();
-			NodeSave |= cpMaxRcvTimeOvrd.Save();
+			retVal |= cpDOConfig.Save();
+			retVal |= cpDOCommand.Save();
+			retVal |= cpDOScene.Save();
+			retVal |= cpMsgGroup.Save();
+			retVal |= cpMaxSendTime.Save();
+			retVal |= cpMaxRcvTime.Save();
+			retVal |= cpMaxRcvTimeOvrd.Save();
 			
-            return NodeSave;
+            return retVal;
 		}
 
         public bool NeedToSave()
@@ -404,7 +404,7 @@ namespace ZalroLix.DevicePlugIn
 		{
 			if (init == false && cbOutputState_Default.SelectedIndex != -1)
 			{
-                cpDOConfig.DafaultState = Utility.GetComboBoxFunction(cbOutputState_Default);
+                cpDOConfig.DefaultState = Utility.GetComboBoxFunction(cbOutputState_Default);
 			}
 		}
 

@@ -357,7 +357,7 @@ namespace ZalroLix.DevicePlugIn
                 cpDimmerLux.LuxLevel_2 = (int)udLuxModeLevel2.Value;
                 cpDimmerLux.DimmerValue_1 = udLuxModeValue1.Value;
                 cpDimmerLux.DimmerValue_2 = udLuxModeValue2.Value;
-                cpDimmerLux.OnOffHystaresis = udOnOffHysteresis.Value;
+                cpDimmerLux.OnOffHysteresis = udOnOffHysteresis.Value;
                 cpDimmerLux.MinValue = udMinValue.Value;
                 cpDimmerLux.StepValue = udStepValue.Value;
                 cpDimmerLux.OnDelay = udOnDelay.Value;

@@ -314,7 +314,7 @@ namespace ZalroLix.DevicePlugIn {
 				// Lux Tab 
 				//
 				this.udLuxSetpoint.Value = this.cpLuxSetpoint.Value;
-				this.udOnOffHysteresis.Value = this.cpDimmerLux.OnOffHystaresis;
+				this.udOnOffHysteresis.Value = this.cpDimmerLux.OnOffHysteresis;
 				this.udStepValue.Value = this.cpDimmerLux.StepValue;
 				this.udMinValue.Value = this.cpDimmerLux.MinValue;
 				this.cbEnableSwitchOn.Checked = this.cpDimmerLux.EnableSwitchOn;
@@ -334,17 +334,17 @@ namespace ZalroLix.DevicePlugIn {
 		}
 
 		public bool Save() {
-			bool saved = false;
-			saved |= this.cpDimmerConfig.Save();
-			saved |= this.cpDimmerLux.Save();
-			saved |= this.cpDimmerScene.Save();
-			saved |= this.cpDimmerMode.Save();
-			saved |= this.cpMsgGroup.Save();
-			saved |= this.cpLuxSetpoint.Save();
-			saved |= this.cpMaxSendTime.Save();
-			saved |= this.cpMinSendTime.Save();
-			saved |= this.cpMaxRcvTime.Save();
-			return saved;
+			bool retVal = false;
+			retVal |= this.cpDimmerConfig.Save();
+			retVal |= this.cpDimmerLux.Save();
+			retVal |= this.cpDimmerScene.Save();
+			retVal |= this.cpDimmerMode.Save();
+			retVal |= this.cpMsgGroup.Save();
+			retVal |= this.cpLuxSetpoint.Save();
+			retVal |= this.cpMaxSendTime.Save();
+			retVal |= this.cpMinSendTime.Save();
+			retVal |= this.cpMaxRcvTime.Save();
+			return retVal;
 		}
 
 		public bool NeedToSave() {

@@ -629,7 +629,7 @@ namespace ZalroLix.DevicePlugIn
 		/// <summary>
 		/// Saves all the configuration properties.
 		/// </summary>
-		/// <returns>true if successful, false otherwise.</returns>
+		/// <returns>true if the device could not be reached, false otherwise.</returns>
 		public bool Save()
 		{
 			bool retVal = false;

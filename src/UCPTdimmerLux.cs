@@ -163,7 +163,7 @@ namespace ZalroLix.DevicePlugIn
 		/// <summary>
 		/// Hysteresis of lux on/off in % from lux value between 0..100.
 		/// </summary>
-		public decimal OnOffHystaresis
+		public decimal OnOffHysteresis
 		{
 			get
 			{ 

@@ -181,7 +181,7 @@ namespace ZalroLix.DevicePlugIn
                 }
             }
         }
-        public byte DafaultState
+        public byte DefaultState
         {
             get { return m_DefaultState; }
             set

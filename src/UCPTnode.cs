@@ -60,7 +60,7 @@ namespace ZalroLix.DevicePlugIn
 
         public bool Save()
         {
-            bool recoveryConnection = false;
+            bool comm_failed = false;
             if (m_save)
             {
                 byte[] bytes = new byte[m_cp.ByteLength];
@@ -84,11 +84,11 @@ namespace ZalroLix.DevicePlugIn
                     {
                         throw new System.Exception(m_err.Description);
                     }
-                    recoveryConnection = true;
+                    comm_failed = true;
                 }
                 m_save = false;
             }
-            return recoveryConnection;
+            return comm_failed;
         }
 
         public bool MsgEnabled

@@ -26,7 +26,7 @@ namespace ZalroLix.DevicePlugIn.Tests
             yield return Row("Node Object", 146, new byte[] { 0x07, 0xE8, 3, 15, 10, 30, 0 },
                 (s, o) => new SCPTinstallDate(s, o), cp => cp.Value = cp.Value.AddDays(1), 3, 16);
             yield return Row("Digital Output[0]", 6, new byte[] { 1, 0, 2, 3, 4, 5, 6, 0, 10, 0, 20, 0, 30, 1, 44, 1, 2, 1, 0, 1, 0, 1, 0, 1, 0, 0, 1, 0, 1, 0, 1, 0, 9, 8, 7, 6, 5, 4, 3, 2, 1, 0 },
-                (s, o) => new UCPTdoConfig(s, o), cp => cp.DafaultState++, 1, 1);
+                (s, o) => new UCPTdoConfig(s, o), cp => cp.DefaultState++, 1, 1);
             yield return Row("Digital Output[0]", 5, new byte[] { 1, 0, 5, 3, 1, 0, 1, 0, 0, 7, 5, 1, 0, 2, 1, 0, 6, 0, 1 },
                 (s, o) => new UCPTdoCommand(s, o), cp => { UCPTdoCommand.OnOff on = cp.OnCmd; on.Filter += 0.1m; cp.OnCmd = on; }, 9, 8);
             yield return Row("Digital Output[0]", 7, Scenes(),
