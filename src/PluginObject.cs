@@ -612,8 +612,7 @@ namespace ZalroLix.DevicePlugIn
                         try
                         {
                             ILcaNetwork network = networks[n];
-                            string network_name = network.Name; //ci interessa aprire anche quelle chiuse
-                            network.Open();
+                            network.Open(); //ci interessa aprire anche quelle chiuse
 
                             ILcaSystems systems = network.Systems;
                             ILcaSystem system = systems[1];

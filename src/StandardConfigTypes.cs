@@ -1,19 +1,7 @@
 using System;
-using System . IO;
-using System . Collections;
-using System . ComponentModel;
-using System . Data;
-using System . Drawing;
-using System . Windows.Forms;
 using Echelon.LNS.Interop;
-using System . Reflection;
-using System . Runtime.InteropServices;
-using System . Text;
 
-using System . Globalization;
-using System . Threading;
-
-namespace ZalroLix . DevicePlugIn
+namespace ZalroLix.DevicePlugIn
     {
 
     public class SCPTinstallDate

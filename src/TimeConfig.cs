@@ -1,12 +1,7 @@
 using System;
-using System . Collections;
-using System . ComponentModel;
-using System . Data;
-using System . Drawing;
-using System . Windows.Forms;
 using Echelon.LNS.Interop;
 
-namespace ZalroLix . DevicePlugIn
+namespace ZalroLix.DevicePlugIn
     {
 
     public class SCPTmaxSendTime

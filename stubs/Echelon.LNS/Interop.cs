@@ -175,7 +175,6 @@ namespace Echelon.LNS.Interop
 
     public interface ILcaNetwork
     {
-        string Name { get; }
         bool IsOpen { get; }
         LcaSystems Systems { get; }
         void Open();
