@@ -392,6 +392,7 @@ namespace ZalroLix.DevicePlugIn
                 {
                     colTemplate = null;
                 }
+                bool template_found = colTemplate != null;
 
                 try
                 {
@@ -499,7 +500,7 @@ namespace ZalroLix.DevicePlugIn
                 {
                     try
                     {
-                        if (colTemplate != null)
+                        if (colTemplate != null && !template_found)
                             colTemplates.Remove(TEMPLATE_NAME);
                     }
                     catch

@@ -125,6 +125,19 @@ namespace ZalroLix.DevicePlugIn.Tests
         }
 
         [Fact]
+        public void RegisterThatFailsKeepsTheTemplateTheNetworkHad()
+        {
+            using (LonWorks lonWorks = new LonWorks())
+            using (Dialogs dialogs = new Dialogs(DialogResult.OK))
+            {
+                File.WriteAllText(lonWorks.DatabasePath, File.ReadAllText(lonWorks.DatabasePath).Replace(" ManufacturerId=\"1048497\"", ""));
+                new PluginObject().RegisterOnNetwork("Edificio");
+                Assert.Contains(dialogs.Texts, t => t.StartsWith("Errore durante l'installazione del PlugIn."));
+                Assert.Equal(1, lonWorks.OpenSystem().TemplateLibrary.DeviceTemplates.Count);
+            }
+        }
+
+        [Fact]
         public void RegisterWithoutTheInterfaceFileAbortsWhenTheUserPicksNone()
         {
             using (LonWorks lonWorks = new LonWorks())
