@@ -21,7 +21,7 @@ namespace ZalroLix.DevicePlugIn
         private const int NUM_OUTPUT = 3;
         private const int NUM_LOGIC = 4;
 
-        private const int NUM_OBJECTS = 12;
+        private const int NUM_OBJECTS = 11;
 
         private const string DOC_FILE = "ZalroLix.pdf";
         private const string DOC_FILE_EN = "ZalroLix_EN.pdf";
@@ -293,7 +293,7 @@ namespace ZalroLix.DevicePlugIn
                 m_setting.Reload();
                 PluginCulture.Translate(this);
                 PluginCulture.TranslateMenu(this, MainMenu);
-                tsDeviceVersion.Text = PluginCulture.GetString("MainForm.tsDeviceVersion", " Versione: ") + m_Version.VersionString + "  ";
+                tsDeviceVersion.Text = PluginCulture.GetString("MainForm.tsDeviceVersion", " Versione: ") + (m_Version != null ? m_Version.VersionString : "???") + "  ";
                 tsDeviceName.Text = PluginCulture.GetString("MainForm.tsDeviceName", " Dispositivo: ") + m_device.Name + "  ";
                 if (m_ActiveForm != null)
                 {

@@ -81,6 +81,7 @@ namespace ZalroLix.DevicePlugIn.Tests
                 Dialogs.Field<NumericUpDown>(Page(form, "tsbDimmer3"), "udDimmingTime").Value = 7.5m;
                 Dialogs.Field<ToolStripButton>(form, "btnSave").PerformClick();
                 Assert.Empty(dialogs.Texts);
+                Assert.Equal(100, Dialogs.Field<ToolStripProgressBar>(form, "tsProgress").Value);
                 form.Dispose();
 
                 form = Open(lonWorks, "ZalroLix-1");
@@ -238,6 +239,14 @@ namespace ZalroLix.DevicePlugIn.Tests
                 {
                     MainForm form = Open(lonWorks, "ZalroLix-1");
                     Dialogs.Field<ToolStripButton>(form, "btnOption").PerformClick();
+                    form.Dispose();
+
+                    string db = File.ReadAllText(lonWorks.DatabasePath);
+                    int version = db.IndexOf("<ConfigProperty TypeIndex=\"167\"", db.IndexOf("ZalroLix-1"));
+                    File.WriteAllText(lonWorks.DatabasePath, db.Remove(version, db.IndexOf("/>", version) + 2 - version));
+                    form = Open(lonWorks, "ZalroLix-1");
+                    Dialogs.Field<ToolStripButton>(form, "btnOption").PerformClick();
+                    Assert.EndsWith("???  ", Dialogs.Field<ToolStripStatusLabel>(form, "tsDeviceVersion").Text);
                     form.Dispose();
 
                     settings.Reload();
