@@ -327,6 +327,7 @@ namespace ZalroLix.DevicePlugIn
 			}
 			catch (System.Exception ex)
 			{
+				init = false;
 				MessageBox.Show("Errore durante l'accesso ai parametri di configurazione del Node Object.\n\n " + ex.Message, "Errore PlugIn", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}

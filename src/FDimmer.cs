@@ -328,6 +328,7 @@ namespace ZalroLix.DevicePlugIn {
 				this.udLuxModeValue2.Value = this.cpDimmerLux.DimmerValue_2;
 				this.init = false;
 			} catch (Exception ex) {
+				this.init = false;
 				MessageBox.Show(PluginCulture.GetString("Msg.ReadConfigError", "Si é verificato un errore durante la lettura dei parametri di configurazione.\n") + ex.Message, 
 					PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"),MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}

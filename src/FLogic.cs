@@ -2468,6 +2468,7 @@ namespace ZalroLix.DevicePlugIn
             }
             catch (Exception ex)
             {
+                init = false;
                 MessageBox.Show(PluginCulture.GetString("Msg.ReadConfigError", "Si é verificato un errore durante la lettura dei parametri di configurazione.\n") + ex.Message, PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

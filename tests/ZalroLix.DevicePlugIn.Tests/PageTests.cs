@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -31,6 +32,25 @@ namespace ZalroLix.DevicePlugIn.Tests
                 Assert.False(Dialogs.Field<CheckBox>(page, "cbDisableSceneInsideWT").Checked);
                 Assert.True(Dialogs.Field<CheckBox>(page, "cbDisableSceneOutsideWT").Checked);
                 Assert.True(Dialogs.Field<CheckBox>(page, "cbSceneLearn_1").Checked);
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void PageThatCouldNotShowAValueStillTakesTheEdits()
+        {
+            using (LonWorks lonWorks = new LonWorks())
+            using (Dialogs dialogs = new Dialogs(DialogResult.OK))
+            {
+                string db = File.ReadAllText(lonWorks.DatabasePath);
+                // Logic[0]'s message ON code 48, above the page's 47
+                int code = db.IndexOf("Value=\"01", db.IndexOf("<ConfigProperty TypeIndex=\"3\"", db.IndexOf("ZalroLix-1"))) + 7;
+                File.WriteAllText(lonWorks.DatabasePath, db.Remove(code, 2).Insert(code, "30"));
+                MainForm form = ConfigureTests.Open(lonWorks, "ZalroLix-1");
+                dynamic page = ConfigureTests.Page(form, "tsbLogic1");
+                Assert.StartsWith("Si é verificato un errore durante la lettura", Assert.Single(dialogs.Texts));
+                Dialogs.Field<CheckBox>(page, "cbDisableTimerInsideWT_OnDelay").Checked = true;
+                Assert.True(page.NeedToSave());
                 form.Dispose();
             }
         }
