@@ -61,7 +61,7 @@ namespace ZalroLix.DevicePlugIn
 				string s = m_rm.GetString(key);
 				if (s != null && s != "")
 					return s;
-				return def_str;
+				throw new MissingManifestResourceException(key);
 			}
 			catch
 			{
