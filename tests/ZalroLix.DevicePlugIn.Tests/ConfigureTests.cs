@@ -241,6 +241,11 @@ namespace ZalroLix.DevicePlugIn.Tests
                     Dialogs.Field<ToolStripButton>(form, "btnOption").PerformClick();
                     form.Dispose();
 
+                    settings.Reload();
+                    Assert.False(settings.CheckVersion);
+                    Assert.Equal(PluginCulture.DE, settings.Language);
+                    Assert.Equal(PluginCulture.DE, PluginCulture.GetLanguage());
+
                     string db = File.ReadAllText(lonWorks.DatabasePath);
                     int version = db.IndexOf("<ConfigProperty TypeIndex=\"167\"", db.IndexOf("ZalroLix-1"));
                     File.WriteAllText(lonWorks.DatabasePath, db.Remove(version, db.IndexOf("/>", version) + 2 - version));
@@ -248,11 +253,6 @@ namespace ZalroLix.DevicePlugIn.Tests
                     Dialogs.Field<ToolStripButton>(form, "btnOption").PerformClick();
                     Assert.EndsWith("???  ", Dialogs.Field<ToolStripStatusLabel>(form, "tsDeviceVersion").Text);
                     form.Dispose();
-
-                    settings.Reload();
-                    Assert.False(settings.CheckVersion);
-                    Assert.Equal(PluginCulture.DE, settings.Language);
-                    Assert.Equal(PluginCulture.DE, PluginCulture.GetLanguage());
                 }
                 finally
                 {
